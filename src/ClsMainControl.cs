@@ -8,12 +8,9 @@ using System.Net.Sockets;
 using System.Management;
 using System.Net.NetworkInformation;
 using log4net;
-using Spire.Xls;
 using Newtonsoft.Json;
 using BinarySerialize;
 using System.Reflection.Emit;
-using Inputter;
-using First;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 
 namespace LCM800

@@ -56,6 +56,12 @@ namespace LCM800
 		BeamSwitchControl     = 59,
 		IndustrialComputer    = 61,
 		MasterControl         = 62,
+		/// <summary>
+		/// 级联放大. Not in the module table; used only as the module of
+		/// BEAM_COMBIN_ID.ATTENUATION_EFFECTIVE. 63 is the largest id GetBitState accepts and
+		/// matches no other module or online bit.
+		/// </summary>
+		CascadeAmplification  = 63,
 	
     };					
 

@@ -7,6 +7,26 @@ namespace LCM800
 {
     public partial class CtrLaserlineBus : UserControl
     {
+        public CtrLaserlineBus()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Lights one bit LED: the box takes color1 when bit <paramref name="index"/> (0 = lowest)
+        /// of <paramref name="value"/> is set and color0 when it is clear, the same order as
+        /// clsMainControl.SetPicBoxState (Gray, Green means grey when off, green when on). The
+        /// colour is shown as the box's BackColor.
+        /// </summary>
+        private void SetPicBoxState(PictureBox pb, byte value, int index, Color color0, Color color1)
+        {
+            Color color = (((value >> index) & 0x01) == 0x01) ? color1 : color0;
+            if (pb.BackColor != color)
+            {
+                pb.BackColor = color;
+            }
+        }
+
         /// <summary>
         /// Runs on every timer tick and redraws all four buses, so each tick reads 32 status words,
         /// four receive and four send per bus. Every array read here is indexed up to [3]. A result

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using Spire.Xls;
 using System.Management;
 using log4net;
 using System.Net;

@@ -1,6 +1,7 @@
 using BinarySerialize;
 using LaserTool;
 using LaserTool.Models;
+using LogLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +9,6 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
-using Excel= Spire.Xls;
 using System.IO;
 
 namespace LCM800

@@ -213,6 +213,13 @@ namespace LCM800
         ScatteredLight4=0x60000|0x3AC,
         ScatteredLight5=0x60000|0x4AC,
         ScatteredLight6=0x60000|0x5AC,
+        /// <summary>
+        /// Not in the parameter table. Two 32-bit bit words read only by InitReadAllPara (bit n of
+        /// ATTENUATION_EFFECTIVE for module n below 32, bit n - 32 of A_ATTENUATION_EFFECTIVE for
+        /// the rest); values take the free base 0x09 at indexes 0 and 1, type Bit32.
+        /// </summary>
+        ATTENUATION_EFFECTIVE = 0x70000|0x09,
+        A_ATTENUATION_EFFECTIVE = 0x70000|0x109,
     }
     /// <summary>
     /// 开关状态
@@ -540,6 +547,14 @@ namespace LCM800
         OutputTerminalTemp4 = 0x060000 | 0x3A3,
         OutputTerminalTemp5 = 0x060000 | 0x4A3,
         OutputTerminalTemp6 = 0x060000 | 0x5A3,
+
+        /// <summary>
+        /// Not in the parameter table: read together as the init parameters (SHOW decides when
+        /// they have arrived). Values take the free bases 0x09 to 0x0B, type Uint32.
+        /// </summary>
+        SHOW = 0x040000 | 0x09,
+        RED_BLUE = 0x040000 | 0x0A,
+        RED = 0x040000 | 0x0B,
     }
 
     /// <summary>

@@ -118,4 +118,42 @@ namespace LCM800
         WaterTemp3 = WaterFlow3 + 2,
         WaterTemp4 = WaterFlow4 + 2,
     }
+
+    /// <summary>
+    /// 水流量监控告警一
+    /// </summary>
+    public enum WATER_FLOW_MONITOR_ALARM1
+    {
+        WaterFlowAlarm1 = 0,
+        WaterFlowAlarm2 = 1,
+        WaterFlowAlarm3 = 2,
+        WaterFlowAlarm4 = 3,
+        WaterFlowAlarm5 = 4,
+        WaterFlowAlarm6 = 5,
+        WaterTempHigh1 = 6,
+        WaterTempLow1 = 7,
+        WaterTempHigh2 = 8,
+        WaterTempLow2 = 9,
+        WaterTempHigh3 = 10,
+        WaterTempLow3 = 11,
+        WaterTempHigh4 = 12,
+        WaterTempLow4 = 13,
+    }
+
+    /// <summary>
+    /// 水流量监控告警二
+    /// </summary>
+    public enum WATER_FLOW_MONITOR_ALARM2
+    {
+        TempSensorInvalid1 = 6,
+        TempSensorInvalid2 = 7,
+        TempSensorInvalid3 = 8,
+        TempSensorInvalid4 = 9,
+        WaterFlowInvalid1 = 0,
+        WaterFlowInvalid2 = 1,
+        WaterFlowInvalid3 = 2,
+        WaterFlowInvalid4 = 3,
+        WaterFlowInvalid5 = 4,
+        WaterFlowInvalid6 = 5,
+    }
 }

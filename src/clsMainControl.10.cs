@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LaserTool;
-using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using System.Management;
 using log4net;
 using System.Net.Sockets;
-using ThoughtWorks.QRCode.Codec;
-using OtherLanguage;
-using ConnectionDB;
-using Spire.Xls;
 using System.Media;
 using Newtonsoft.Json;
 

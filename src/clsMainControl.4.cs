@@ -6,7 +6,6 @@ using log4net;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System.IO.Ports;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Schema;

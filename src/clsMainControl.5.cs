@@ -1,11 +1,6 @@
-using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro.ColorTables;
 using log4net;
 using LogLib;
-using M2Mqtt;
-using M2Mqtt.Messages;
 using Newtonsoft.Json;
-using Spire.Xls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,7 +8,6 @@ using System.Management;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Threading;
-using ThoughtWorks.QRCode.Codec;
 
 namespace LCM800
 {

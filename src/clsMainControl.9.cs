@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Drawing;
 using LaserTool;
+using LogLib;
 using LCM800.Properties;
 using System.Configuration;
 using System.Net.Sockets;
@@ -19,172 +20,6 @@ namespace LCM800
 {
     public partial class clsMainControl
     {
-        public static string sShortMsgErrCmd;
-        /// <summary>
-        /// Nothing in this file writes this field. CheckShortMsgResult reads it and waits for
-        /// Success or Failure.
-        /// </summary>
-        public static SHORT_MSG_REC_RESULT ShortMsgRecResult;
-        /// <summary>
-        /// 激光器IP地址
-        /// </summary>
-        public static string sLaserIP;
-        /// <summary>
-        /// 通讯状态
-        /// </summary>
-        public static bool bCommState;
-        /// <summary>
-        /// 自动检测红绿光类型
-        /// </summary>
-        public static bool bAutoCheckSoftType;
-        /// <summary>
-        /// 是否是红光
-        /// </summary>
-        public static bool bIsLaserLine;
-        /// <summary>
-        /// 判断读激光参数结果
-        /// </summary>
-        public static bool bReadParaResultSuccess;
-        /// <summary>
-        /// 读激光参数超时时间
-        /// </summary>
-        public static int iManualReadParaTimeOut;
-        /// <summary>
-        /// 读取ID显示的语言
-        /// </summary>
-        public static LANGUAGE language;
-        /// <summary>
-        /// 是否已经显示分钟或者小时
-        /// </summary>
-        public static bool bShowTime;
-        /// <summary>
-        /// 上一次写参数时间
-        /// </summary>
-        public static DateTime dtLastWritePara;
-        /// <summary>
-        /// 是否显示开机Logo
-        /// </summary>
-        public static bool bShowLogo;
-        /// <summary>
-        /// 是否显示单次发光时间
-        /// </summary>
-        public static bool bShowOnceEmissionTime;
-        /// <summary>
-        /// 是否显示选择模式密码警告
-        /// </summary>
-        public static bool bShowSelectModePassword;
-        /// <summary>
-        /// 指示光引导激光器低电平时的电压
-        /// </summary>
-        public static double dGuideLaserMinValue1;
-        /// <summary>
-        /// 指示光引导激光器高电平时的电压
-        /// </summary>
-        public static double dGuideLaserMaxValue1;
-        /// <summary>
-        /// 定位光引导激光器低电平时的电压
-        /// </summary>
-        public static double dGuideLaserMinValue2;
-        /// <summary>
-        /// 定位光引导激光器高电平时的电压
-        /// </summary>
-        public static double dGuideLaserMaxValue2;
-        /// <summary>
-        /// 是否是客户定制的用户登陆系统
-        /// </summary>
-        public static bool bALDETORUserSystem;
-        /// <summary>
-        /// 客户定制系统的管理员用户
-        /// </summary>
-        public static string sALDETORUserAdministrator;
-        /// <summary>
-        /// 客户定制左一菜单显示的名称1
-        /// </summary>
-        public static string sALDETORTypeName1;
-        /// <summary>
-        /// 客户定制左一菜单显示的名称2
-        /// </summary>
-        public static string sALDETORTypeName2;
-        /// <summary>
-        /// 客户定制左一菜单显示的名称3
-        /// </summary>
-        public static string sALDETORTypeName3;
-        /// <summary>
-        /// 客户定制左一菜单显示的名称4
-        /// </summary>
-        public static string sALDETORTypeName4;
-        /// <summary>
-        /// 客户定制左一菜单显示的名称5
-        /// </summary>
-        public static string sALDETORTypeName5;
-        /// <summary>
-        /// 客户定制显示的软件模式1
-        /// </summary>
-        public static int iALDETORSoftMode1;
-        /// <summary>
-        /// 客户定制显示的软件模式2
-        /// </summary>
-        public static int iALDETORSoftMode2;
-        /// <summary>
-        /// 客户定制显示的软件模式3
-        /// </summary>
-        public static int iALDETORSoftMode3;
-        /// <summary>
-        /// 客户定制显示的软件模式4
-        /// </summary>
-        public static int iALDETORSoftMode4;
-        /// <summary>
-        /// 客户定制显示的软件模式5
-        /// </summary>
-        public static int iALDETORSoftMode5;
-        /// <summary>
-        /// 客户定制软件是否显示用户ID
-        /// </summary>
-        public static bool bALDETORShowID;
-        /// <summary>
-        /// 告知功能函数是Salve还是Demo模式
-        /// </summary>
-        public static MODE mode;
-        /// <summary>
-        /// 是否保存通讯数据
-        /// </summary>
-        public static bool bSaveCommData;
-        /// <summary>
-        /// 用户输入的密码
-        /// </summary>
-        public static string password;
-        /// <summary>
-        /// 是否显示测试功能按钮
-        /// </summary>
-        public static bool bShowTestFun;
-        /// <summary>
-        /// 远程升级的FTP服务器的IP地址
-        /// </summary>
-        public static string sFtpServerIP;
-        /// <summary>
-        /// FTP服务器上两个配置文件所在相对路径
-        /// </summary>
-        public static string sConfigFileDir;
-        /// <summary>
-        /// FTP服务器上激光参数文件所在相对路径
-        /// </summary>
-        public static string sLaserParaDir;
-        /// <summary>
-        /// 配置文件的文件名
-        /// </summary>
-        public static string sConfigFileName;
-        /// <summary>
-        /// Ftp服务器的用户名
-        /// </summary>
-        public static string sFtpUserName;
-        /// <summary>
-        /// Ftp服务器的密码
-        /// </summary>
-        public static string sFtpPassword;
-        /// <summary>
-        /// 读激光器类型线程
-        /// </summary>
-        private static Thread readTypeThread;
         /// <summary>
         /// 读取配置文件App.config
         /// </summary>
@@ -400,6 +235,14 @@ namespace LCM800
             catch
             {
                 dGuideLaserMaxValue2 = 255;
+            }
+            try
+            {
+                // 搜索激光器的广播地址，缺省为 clsSearchLaser 中的广播地址
+                clsSearchLaser.remoteIp = IPAddress.Parse(config.AppSettings.Settings["BroadcastIP"].Value);
+            }
+            catch
+            {
             }
             sFtpServerIP = config.AppSettings.Settings["FtpServerIP"].Value;
             sConfigFileDir = config.AppSettings.Settings["ConfigFileDir"].Value;

@@ -54,7 +54,7 @@ namespace LCM800
             // parsed and checked, and it is also sent as byte 0 of the record.
             switch ((byte)((uint)controlID >> 16))
             {
-                case (byte)DATA_TYPE.BIT:
+                case (byte)DATA_TYPE.Type_Bit32:
                     int valueInt32bit = 0;
                     // The double is parsed through its string form. A value with a fraction, such
                     // as 12.5, fails the integer parse and is refused, not rounded.
@@ -76,7 +76,7 @@ namespace LCM800
                     // BIT values are encoded as a full 32-bit int, the same as INT32.
                     bytesValue = BitConverter.GetBytes(valueInt32bit);
                     break;
-                case (byte)DATA_TYPE.INT32:
+                case (byte)DATA_TYPE.Type_Int32:
                     int valueInt32 = 0;
                     if (!int.TryParse(value.ToString(), out valueInt32))
                     {
@@ -95,7 +95,7 @@ namespace LCM800
 
                     bytesValue = BitConverter.GetBytes(valueInt32);
                     break;
-                case (byte)DATA_TYPE.UINT16:
+                case (byte)DATA_TYPE.Type_Uint16:
                     UInt16 valueUInt16 = 0;
                     // Negative input fails the unsigned parse, so it is refused before the range
                     // check.
@@ -115,7 +115,7 @@ namespace LCM800
                     }
                     bytesValue = BitConverter.GetBytes(valueUInt16);
                     break;
-                case (byte)DATA_TYPE.INT16:
+                case (byte)DATA_TYPE.Type_Int16:
                     Int16 valueInt16 = 0;
                     // Values outside -32768..32767 fail the parse and are refused.
                     if (!Int16.TryParse(value.ToString(), out valueInt16))
@@ -134,7 +134,7 @@ namespace LCM800
                     }
                     bytesValue = BitConverter.GetBytes(valueInt16);
                     break;
-                case (byte)DATA_TYPE.UINT32:
+                case (byte)DATA_TYPE.Type_Uint32:
                     uint valueUint32 = 0;
                     if (!uint.TryParse(value.ToString(), out valueUint32))
                     {
@@ -152,7 +152,7 @@ namespace LCM800
                     }
                     bytesValue = BitConverter.GetBytes(valueUint32);
                     break;
-                case (byte)DATA_TYPE.INT320000:
+                case (byte)DATA_TYPE.Type_Byte:
                     // INT320000 is parsed, checked and encoded exactly like INT32.
                     int valueInt320000 = 0;
                     if (!int.TryParse(value.ToString(), out valueInt320000))
@@ -171,7 +171,7 @@ namespace LCM800
                     }
                     bytesValue = BitConverter.GetBytes(valueInt320000);
                     break;
-                case (byte)DATA_TYPE.Float32:
+                case (byte)DATA_TYPE.Type_Float:
                     float valueFloat32 = 0.0f;
                     // The double is narrowed to float here, so the range check and the sent bits
                     // both use single precision.

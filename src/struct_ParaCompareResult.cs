@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DD_Form;
 namespace LCM800
 {
     /// <summary>
