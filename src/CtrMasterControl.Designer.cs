@@ -940,7 +940,7 @@ namespace LCM800
             // 
             this.pbStateXP2Mod.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateXP2Mod.TabStop = false;
-            this.pbStateXP2Mod.Location = new System.Drawing.Point(335, 15);
+            this.pbStateXP2Mod.Location = new System.Drawing.Point(290, 15);
             this.pbStateXP2Mod.Name = "pbStateXP2Mod";
             this.pbStateXP2Mod.Size = new System.Drawing.Size(16, 16);
             this.pbStateXP2Mod.TabIndex = 28;
@@ -948,7 +948,7 @@ namespace LCM800
             // lblStateXP2Mod
             // 
             this.lblStateXP2Mod.AutoSize = true;
-            this.lblStateXP2Mod.Location = new System.Drawing.Point(357, 17);
+            this.lblStateXP2Mod.Location = new System.Drawing.Point(312, 17);
             this.lblStateXP2Mod.Name = "lblStateXP2Mod";
             this.lblStateXP2Mod.TabIndex = 29;
             this.lblStateXP2Mod.Text = "XP2 MOD";
@@ -957,7 +957,7 @@ namespace LCM800
             // 
             this.pbStateEmissionEnableTx.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateEmissionEnableTx.TabStop = false;
-            this.pbStateEmissionEnableTx.Location = new System.Drawing.Point(335, 41);
+            this.pbStateEmissionEnableTx.Location = new System.Drawing.Point(290, 41);
             this.pbStateEmissionEnableTx.Name = "pbStateEmissionEnableTx";
             this.pbStateEmissionEnableTx.Size = new System.Drawing.Size(16, 16);
             this.pbStateEmissionEnableTx.TabIndex = 30;
@@ -965,7 +965,7 @@ namespace LCM800
             // lblStateEmissionEnableTx
             // 
             this.lblStateEmissionEnableTx.AutoSize = true;
-            this.lblStateEmissionEnableTx.Location = new System.Drawing.Point(357, 43);
+            this.lblStateEmissionEnableTx.Location = new System.Drawing.Point(312, 43);
             this.lblStateEmissionEnableTx.Name = "lblStateEmissionEnableTx";
             this.lblStateEmissionEnableTx.TabIndex = 31;
             this.lblStateEmissionEnableTx.Text = "出光使能TX";
@@ -974,7 +974,7 @@ namespace LCM800
             // 
             this.pbStateEmissionEnableRx.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateEmissionEnableRx.TabStop = false;
-            this.pbStateEmissionEnableRx.Location = new System.Drawing.Point(335, 67);
+            this.pbStateEmissionEnableRx.Location = new System.Drawing.Point(290, 67);
             this.pbStateEmissionEnableRx.Name = "pbStateEmissionEnableRx";
             this.pbStateEmissionEnableRx.Size = new System.Drawing.Size(16, 16);
             this.pbStateEmissionEnableRx.TabIndex = 32;
@@ -982,7 +982,7 @@ namespace LCM800
             // lblStateEmissionEnableRx
             // 
             this.lblStateEmissionEnableRx.AutoSize = true;
-            this.lblStateEmissionEnableRx.Location = new System.Drawing.Point(357, 69);
+            this.lblStateEmissionEnableRx.Location = new System.Drawing.Point(312, 69);
             this.lblStateEmissionEnableRx.Name = "lblStateEmissionEnableRx";
             this.lblStateEmissionEnableRx.TabIndex = 33;
             this.lblStateEmissionEnableRx.Text = "出光使能RX";
@@ -991,7 +991,7 @@ namespace LCM800
             // 
             this.pbStateModTx.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateModTx.TabStop = false;
-            this.pbStateModTx.Location = new System.Drawing.Point(335, 93);
+            this.pbStateModTx.Location = new System.Drawing.Point(290, 93);
             this.pbStateModTx.Name = "pbStateModTx";
             this.pbStateModTx.Size = new System.Drawing.Size(16, 16);
             this.pbStateModTx.TabIndex = 34;
@@ -999,7 +999,7 @@ namespace LCM800
             // lblStateModTx
             // 
             this.lblStateModTx.AutoSize = true;
-            this.lblStateModTx.Location = new System.Drawing.Point(357, 95);
+            this.lblStateModTx.Location = new System.Drawing.Point(312, 95);
             this.lblStateModTx.Name = "lblStateModTx";
             this.lblStateModTx.TabIndex = 35;
             this.lblStateModTx.Text = "MOD TX";
@@ -1008,7 +1008,7 @@ namespace LCM800
             // 
             this.pbStateModRx.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateModRx.TabStop = false;
-            this.pbStateModRx.Location = new System.Drawing.Point(335, 119);
+            this.pbStateModRx.Location = new System.Drawing.Point(290, 119);
             this.pbStateModRx.Name = "pbStateModRx";
             this.pbStateModRx.Size = new System.Drawing.Size(16, 16);
             this.pbStateModRx.TabIndex = 36;
@@ -1016,7 +1016,7 @@ namespace LCM800
             // lblStateModRx
             // 
             this.lblStateModRx.AutoSize = true;
-            this.lblStateModRx.Location = new System.Drawing.Point(357, 121);
+            this.lblStateModRx.Location = new System.Drawing.Point(312, 121);
             this.lblStateModRx.Name = "lblStateModRx";
             this.lblStateModRx.TabIndex = 37;
             this.lblStateModRx.Text = "MOD RX";
@@ -1025,7 +1025,7 @@ namespace LCM800
             // 
             this.pbStateXP2_6MainPowerOn.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateXP2_6MainPowerOn.TabStop = false;
-            this.pbStateXP2_6MainPowerOn.Location = new System.Drawing.Point(335, 145);
+            this.pbStateXP2_6MainPowerOn.Location = new System.Drawing.Point(290, 145);
             this.pbStateXP2_6MainPowerOn.Name = "pbStateXP2_6MainPowerOn";
             this.pbStateXP2_6MainPowerOn.Size = new System.Drawing.Size(16, 16);
             this.pbStateXP2_6MainPowerOn.TabIndex = 38;
@@ -1033,7 +1033,7 @@ namespace LCM800
             // lblStateXP2_6MainPowerOn
             // 
             this.lblStateXP2_6MainPowerOn.AutoSize = true;
-            this.lblStateXP2_6MainPowerOn.Location = new System.Drawing.Point(357, 147);
+            this.lblStateXP2_6MainPowerOn.Location = new System.Drawing.Point(312, 147);
             this.lblStateXP2_6MainPowerOn.Name = "lblStateXP2_6MainPowerOn";
             this.lblStateXP2_6MainPowerOn.TabIndex = 39;
             this.lblStateXP2_6MainPowerOn.Text = "XP2-10/6主电源有源上电指示";
@@ -1042,7 +1042,7 @@ namespace LCM800
             // 
             this.pbStateWaterOutAlarm1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateWaterOutAlarm1.TabStop = false;
-            this.pbStateWaterOutAlarm1.Location = new System.Drawing.Point(335, 171);
+            this.pbStateWaterOutAlarm1.Location = new System.Drawing.Point(290, 171);
             this.pbStateWaterOutAlarm1.Name = "pbStateWaterOutAlarm1";
             this.pbStateWaterOutAlarm1.Size = new System.Drawing.Size(16, 16);
             this.pbStateWaterOutAlarm1.TabIndex = 40;
@@ -1050,7 +1050,7 @@ namespace LCM800
             // lblStateWaterOutAlarm1
             // 
             this.lblStateWaterOutAlarm1.AutoSize = true;
-            this.lblStateWaterOutAlarm1.Location = new System.Drawing.Point(357, 173);
+            this.lblStateWaterOutAlarm1.Location = new System.Drawing.Point(312, 173);
             this.lblStateWaterOutAlarm1.Name = "lblStateWaterOutAlarm1";
             this.lblStateWaterOutAlarm1.TabIndex = 41;
             this.lblStateWaterOutAlarm1.Text = "漏水传感器1异常";
@@ -1059,7 +1059,7 @@ namespace LCM800
             // 
             this.pbStateWaterOutAlarm2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateWaterOutAlarm2.TabStop = false;
-            this.pbStateWaterOutAlarm2.Location = new System.Drawing.Point(335, 197);
+            this.pbStateWaterOutAlarm2.Location = new System.Drawing.Point(290, 197);
             this.pbStateWaterOutAlarm2.Name = "pbStateWaterOutAlarm2";
             this.pbStateWaterOutAlarm2.Size = new System.Drawing.Size(16, 16);
             this.pbStateWaterOutAlarm2.TabIndex = 42;
@@ -1067,7 +1067,7 @@ namespace LCM800
             // lblStateWaterOutAlarm2
             // 
             this.lblStateWaterOutAlarm2.AutoSize = true;
-            this.lblStateWaterOutAlarm2.Location = new System.Drawing.Point(357, 199);
+            this.lblStateWaterOutAlarm2.Location = new System.Drawing.Point(312, 199);
             this.lblStateWaterOutAlarm2.Name = "lblStateWaterOutAlarm2";
             this.lblStateWaterOutAlarm2.TabIndex = 43;
             this.lblStateWaterOutAlarm2.Text = "漏水传感器2异常";
@@ -1076,7 +1076,7 @@ namespace LCM800
             // 
             this.pbStatePowerSupply.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStatePowerSupply.TabStop = false;
-            this.pbStatePowerSupply.Location = new System.Drawing.Point(335, 223);
+            this.pbStatePowerSupply.Location = new System.Drawing.Point(290, 223);
             this.pbStatePowerSupply.Name = "pbStatePowerSupply";
             this.pbStatePowerSupply.Size = new System.Drawing.Size(16, 16);
             this.pbStatePowerSupply.TabIndex = 44;
@@ -1084,7 +1084,7 @@ namespace LCM800
             // lblStatePowerSupply
             // 
             this.lblStatePowerSupply.AutoSize = true;
-            this.lblStatePowerSupply.Location = new System.Drawing.Point(357, 225);
+            this.lblStatePowerSupply.Location = new System.Drawing.Point(312, 225);
             this.lblStatePowerSupply.Name = "lblStatePowerSupply";
             this.lblStatePowerSupply.TabIndex = 45;
             this.lblStatePowerSupply.Text = "供电异常";
@@ -1093,7 +1093,7 @@ namespace LCM800
             // 
             this.pbStateSurgeProtectAlarm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateSurgeProtectAlarm.TabStop = false;
-            this.pbStateSurgeProtectAlarm.Location = new System.Drawing.Point(335, 249);
+            this.pbStateSurgeProtectAlarm.Location = new System.Drawing.Point(290, 249);
             this.pbStateSurgeProtectAlarm.Name = "pbStateSurgeProtectAlarm";
             this.pbStateSurgeProtectAlarm.Size = new System.Drawing.Size(16, 16);
             this.pbStateSurgeProtectAlarm.TabIndex = 46;
@@ -1101,7 +1101,7 @@ namespace LCM800
             // lblStateSurgeProtectAlarm
             // 
             this.lblStateSurgeProtectAlarm.AutoSize = true;
-            this.lblStateSurgeProtectAlarm.Location = new System.Drawing.Point(357, 251);
+            this.lblStateSurgeProtectAlarm.Location = new System.Drawing.Point(312, 251);
             this.lblStateSurgeProtectAlarm.Name = "lblStateSurgeProtectAlarm";
             this.lblStateSurgeProtectAlarm.TabIndex = 47;
             this.lblStateSurgeProtectAlarm.Text = "浪涌保护器异常";
@@ -1110,7 +1110,7 @@ namespace LCM800
             // 
             this.pbStateLightRed.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateLightRed.TabStop = false;
-            this.pbStateLightRed.Location = new System.Drawing.Point(335, 275);
+            this.pbStateLightRed.Location = new System.Drawing.Point(290, 275);
             this.pbStateLightRed.Name = "pbStateLightRed";
             this.pbStateLightRed.Size = new System.Drawing.Size(16, 16);
             this.pbStateLightRed.TabIndex = 48;
@@ -1118,7 +1118,7 @@ namespace LCM800
             // lblStateLightRed
             // 
             this.lblStateLightRed.AutoSize = true;
-            this.lblStateLightRed.Location = new System.Drawing.Point(357, 277);
+            this.lblStateLightRed.Location = new System.Drawing.Point(312, 277);
             this.lblStateLightRed.Name = "lblStateLightRed";
             this.lblStateLightRed.TabIndex = 49;
             this.lblStateLightRed.Text = "三色指示灯红色";
@@ -1127,7 +1127,7 @@ namespace LCM800
             // 
             this.pbStateLightYellow.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateLightYellow.TabStop = false;
-            this.pbStateLightYellow.Location = new System.Drawing.Point(335, 301);
+            this.pbStateLightYellow.Location = new System.Drawing.Point(290, 301);
             this.pbStateLightYellow.Name = "pbStateLightYellow";
             this.pbStateLightYellow.Size = new System.Drawing.Size(16, 16);
             this.pbStateLightYellow.TabIndex = 50;
@@ -1135,7 +1135,7 @@ namespace LCM800
             // lblStateLightYellow
             // 
             this.lblStateLightYellow.AutoSize = true;
-            this.lblStateLightYellow.Location = new System.Drawing.Point(357, 303);
+            this.lblStateLightYellow.Location = new System.Drawing.Point(312, 303);
             this.lblStateLightYellow.Name = "lblStateLightYellow";
             this.lblStateLightYellow.TabIndex = 51;
             this.lblStateLightYellow.Text = "三色指示灯黄色";
@@ -1144,7 +1144,7 @@ namespace LCM800
             // 
             this.pbStateBusMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateBusMode.TabStop = false;
-            this.pbStateBusMode.Location = new System.Drawing.Point(335, 327);
+            this.pbStateBusMode.Location = new System.Drawing.Point(290, 327);
             this.pbStateBusMode.Name = "pbStateBusMode";
             this.pbStateBusMode.Size = new System.Drawing.Size(16, 16);
             this.pbStateBusMode.TabIndex = 52;
@@ -1152,7 +1152,7 @@ namespace LCM800
             // lblStateBusMode
             // 
             this.lblStateBusMode.AutoSize = true;
-            this.lblStateBusMode.Location = new System.Drawing.Point(357, 329);
+            this.lblStateBusMode.Location = new System.Drawing.Point(312, 329);
             this.lblStateBusMode.Name = "lblStateBusMode";
             this.lblStateBusMode.TabIndex = 53;
             this.lblStateBusMode.Text = "总线控制";
@@ -1161,7 +1161,7 @@ namespace LCM800
             // 
             this.pbStateInternalResetRelayClose.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateInternalResetRelayClose.TabStop = false;
-            this.pbStateInternalResetRelayClose.Location = new System.Drawing.Point(335, 353);
+            this.pbStateInternalResetRelayClose.Location = new System.Drawing.Point(290, 353);
             this.pbStateInternalResetRelayClose.Name = "pbStateInternalResetRelayClose";
             this.pbStateInternalResetRelayClose.Size = new System.Drawing.Size(16, 16);
             this.pbStateInternalResetRelayClose.TabIndex = 54;
@@ -1169,7 +1169,7 @@ namespace LCM800
             // lblStateInternalResetRelayClose
             // 
             this.lblStateInternalResetRelayClose.AutoSize = true;
-            this.lblStateInternalResetRelayClose.Location = new System.Drawing.Point(357, 355);
+            this.lblStateInternalResetRelayClose.Location = new System.Drawing.Point(312, 355);
             this.lblStateInternalResetRelayClose.Name = "lblStateInternalResetRelayClose";
             this.lblStateInternalResetRelayClose.TabIndex = 55;
             this.lblStateInternalResetRelayClose.Text = "内部复位继电器闭合";
@@ -1178,7 +1178,7 @@ namespace LCM800
             // 
             this.pbStateInternalMainPowerRelayClose.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateInternalMainPowerRelayClose.TabStop = false;
-            this.pbStateInternalMainPowerRelayClose.Location = new System.Drawing.Point(650, 15);
+            this.pbStateInternalMainPowerRelayClose.Location = new System.Drawing.Point(560, 15);
             this.pbStateInternalMainPowerRelayClose.Name = "pbStateInternalMainPowerRelayClose";
             this.pbStateInternalMainPowerRelayClose.Size = new System.Drawing.Size(16, 16);
             this.pbStateInternalMainPowerRelayClose.TabIndex = 56;
@@ -1186,7 +1186,7 @@ namespace LCM800
             // lblStateInternalMainPowerRelayClose
             // 
             this.lblStateInternalMainPowerRelayClose.AutoSize = true;
-            this.lblStateInternalMainPowerRelayClose.Location = new System.Drawing.Point(672, 17);
+            this.lblStateInternalMainPowerRelayClose.Location = new System.Drawing.Point(582, 17);
             this.lblStateInternalMainPowerRelayClose.Name = "lblStateInternalMainPowerRelayClose";
             this.lblStateInternalMainPowerRelayClose.TabIndex = 57;
             this.lblStateInternalMainPowerRelayClose.Text = "内部主电源启动继电器闭合";
@@ -1195,7 +1195,7 @@ namespace LCM800
             // 
             this.pbStateInterlockRelayClose.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateInterlockRelayClose.TabStop = false;
-            this.pbStateInterlockRelayClose.Location = new System.Drawing.Point(650, 41);
+            this.pbStateInterlockRelayClose.Location = new System.Drawing.Point(560, 41);
             this.pbStateInterlockRelayClose.Name = "pbStateInterlockRelayClose";
             this.pbStateInterlockRelayClose.Size = new System.Drawing.Size(16, 16);
             this.pbStateInterlockRelayClose.TabIndex = 58;
@@ -1203,7 +1203,7 @@ namespace LCM800
             // lblStateInterlockRelayClose
             // 
             this.lblStateInterlockRelayClose.AutoSize = true;
-            this.lblStateInterlockRelayClose.Location = new System.Drawing.Point(672, 43);
+            this.lblStateInterlockRelayClose.Location = new System.Drawing.Point(582, 43);
             this.lblStateInterlockRelayClose.Name = "lblStateInterlockRelayClose";
             this.lblStateInterlockRelayClose.TabIndex = 59;
             this.lblStateInterlockRelayClose.Text = "主控板Interlock继电器闭合";
@@ -1212,7 +1212,7 @@ namespace LCM800
             // 
             this.pbStateEmergencyRelayClose.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateEmergencyRelayClose.TabStop = false;
-            this.pbStateEmergencyRelayClose.Location = new System.Drawing.Point(650, 67);
+            this.pbStateEmergencyRelayClose.Location = new System.Drawing.Point(560, 67);
             this.pbStateEmergencyRelayClose.Name = "pbStateEmergencyRelayClose";
             this.pbStateEmergencyRelayClose.Size = new System.Drawing.Size(16, 16);
             this.pbStateEmergencyRelayClose.TabIndex = 60;
@@ -1220,7 +1220,7 @@ namespace LCM800
             // lblStateEmergencyRelayClose
             // 
             this.lblStateEmergencyRelayClose.AutoSize = true;
-            this.lblStateEmergencyRelayClose.Location = new System.Drawing.Point(672, 69);
+            this.lblStateEmergencyRelayClose.Location = new System.Drawing.Point(582, 69);
             this.lblStateEmergencyRelayClose.Name = "lblStateEmergencyRelayClose";
             this.lblStateEmergencyRelayClose.TabIndex = 61;
             this.lblStateEmergencyRelayClose.Text = "主控板急停继电器闭合";
@@ -1229,7 +1229,7 @@ namespace LCM800
             // 
             this.pbStateXP2_5EmissionPilotLight.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateXP2_5EmissionPilotLight.TabStop = false;
-            this.pbStateXP2_5EmissionPilotLight.Location = new System.Drawing.Point(650, 93);
+            this.pbStateXP2_5EmissionPilotLight.Location = new System.Drawing.Point(560, 93);
             this.pbStateXP2_5EmissionPilotLight.Name = "pbStateXP2_5EmissionPilotLight";
             this.pbStateXP2_5EmissionPilotLight.Size = new System.Drawing.Size(16, 16);
             this.pbStateXP2_5EmissionPilotLight.TabIndex = 62;
@@ -1237,7 +1237,7 @@ namespace LCM800
             // lblStateXP2_5EmissionPilotLight
             // 
             this.lblStateXP2_5EmissionPilotLight.AutoSize = true;
-            this.lblStateXP2_5EmissionPilotLight.Location = new System.Drawing.Point(672, 95);
+            this.lblStateXP2_5EmissionPilotLight.Location = new System.Drawing.Point(582, 95);
             this.lblStateXP2_5EmissionPilotLight.Name = "lblStateXP2_5EmissionPilotLight";
             this.lblStateXP2_5EmissionPilotLight.TabIndex = 63;
             this.lblStateXP2_5EmissionPilotLight.Text = "XP2-7/5出光有源警告输出指示";
@@ -1246,7 +1246,7 @@ namespace LCM800
             // 
             this.pbStateXP2_34EmissionOutputIndicator.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateXP2_34EmissionOutputIndicator.TabStop = false;
-            this.pbStateXP2_34EmissionOutputIndicator.Location = new System.Drawing.Point(650, 119);
+            this.pbStateXP2_34EmissionOutputIndicator.Location = new System.Drawing.Point(560, 119);
             this.pbStateXP2_34EmissionOutputIndicator.Name = "pbStateXP2_34EmissionOutputIndicator";
             this.pbStateXP2_34EmissionOutputIndicator.Size = new System.Drawing.Size(16, 16);
             this.pbStateXP2_34EmissionOutputIndicator.TabIndex = 64;
@@ -1254,7 +1254,7 @@ namespace LCM800
             // lblStateXP2_34EmissionOutputIndicator
             // 
             this.lblStateXP2_34EmissionOutputIndicator.AutoSize = true;
-            this.lblStateXP2_34EmissionOutputIndicator.Location = new System.Drawing.Point(672, 121);
+            this.lblStateXP2_34EmissionOutputIndicator.Location = new System.Drawing.Point(582, 121);
             this.lblStateXP2_34EmissionOutputIndicator.Name = "lblStateXP2_34EmissionOutputIndicator";
             this.lblStateXP2_34EmissionOutputIndicator.TabIndex = 65;
             this.lblStateXP2_34EmissionOutputIndicator.Text = "XP2-3/4出光无源警告输出指示";
@@ -1263,7 +1263,7 @@ namespace LCM800
             // 
             this.pbStateXP2_1516MainPowerOnIndicator.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateXP2_1516MainPowerOnIndicator.TabStop = false;
-            this.pbStateXP2_1516MainPowerOnIndicator.Location = new System.Drawing.Point(650, 145);
+            this.pbStateXP2_1516MainPowerOnIndicator.Location = new System.Drawing.Point(560, 145);
             this.pbStateXP2_1516MainPowerOnIndicator.Name = "pbStateXP2_1516MainPowerOnIndicator";
             this.pbStateXP2_1516MainPowerOnIndicator.Size = new System.Drawing.Size(16, 16);
             this.pbStateXP2_1516MainPowerOnIndicator.TabIndex = 66;
@@ -1271,7 +1271,7 @@ namespace LCM800
             // lblStateXP2_1516MainPowerOnIndicator
             // 
             this.lblStateXP2_1516MainPowerOnIndicator.AutoSize = true;
-            this.lblStateXP2_1516MainPowerOnIndicator.Location = new System.Drawing.Point(672, 147);
+            this.lblStateXP2_1516MainPowerOnIndicator.Location = new System.Drawing.Point(582, 147);
             this.lblStateXP2_1516MainPowerOnIndicator.Name = "lblStateXP2_1516MainPowerOnIndicator";
             this.lblStateXP2_1516MainPowerOnIndicator.TabIndex = 67;
             this.lblStateXP2_1516MainPowerOnIndicator.Text = "XP2-15/16主电源无源上电指示";
@@ -1280,7 +1280,7 @@ namespace LCM800
             // 
             this.pbStateBoardLightGreen.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateBoardLightGreen.TabStop = false;
-            this.pbStateBoardLightGreen.Location = new System.Drawing.Point(650, 171);
+            this.pbStateBoardLightGreen.Location = new System.Drawing.Point(560, 171);
             this.pbStateBoardLightGreen.Name = "pbStateBoardLightGreen";
             this.pbStateBoardLightGreen.Size = new System.Drawing.Size(16, 16);
             this.pbStateBoardLightGreen.TabIndex = 68;
@@ -1288,7 +1288,7 @@ namespace LCM800
             // lblStateBoardLightGreen
             // 
             this.lblStateBoardLightGreen.AutoSize = true;
-            this.lblStateBoardLightGreen.Location = new System.Drawing.Point(672, 173);
+            this.lblStateBoardLightGreen.Location = new System.Drawing.Point(582, 173);
             this.lblStateBoardLightGreen.Name = "lblStateBoardLightGreen";
             this.lblStateBoardLightGreen.TabIndex = 69;
             this.lblStateBoardLightGreen.Text = "绿色指示灯";
@@ -1297,7 +1297,7 @@ namespace LCM800
             // 
             this.pbStateBoardLightRed.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateBoardLightRed.TabStop = false;
-            this.pbStateBoardLightRed.Location = new System.Drawing.Point(650, 197);
+            this.pbStateBoardLightRed.Location = new System.Drawing.Point(560, 197);
             this.pbStateBoardLightRed.Name = "pbStateBoardLightRed";
             this.pbStateBoardLightRed.Size = new System.Drawing.Size(16, 16);
             this.pbStateBoardLightRed.TabIndex = 70;
@@ -1305,7 +1305,7 @@ namespace LCM800
             // lblStateBoardLightRed
             // 
             this.lblStateBoardLightRed.AutoSize = true;
-            this.lblStateBoardLightRed.Location = new System.Drawing.Point(672, 199);
+            this.lblStateBoardLightRed.Location = new System.Drawing.Point(582, 199);
             this.lblStateBoardLightRed.Name = "lblStateBoardLightRed";
             this.lblStateBoardLightRed.TabIndex = 71;
             this.lblStateBoardLightRed.Text = "红色指示灯";
@@ -1314,7 +1314,7 @@ namespace LCM800
             // 
             this.pbStateQcwModule.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateQcwModule.TabStop = false;
-            this.pbStateQcwModule.Location = new System.Drawing.Point(650, 223);
+            this.pbStateQcwModule.Location = new System.Drawing.Point(560, 223);
             this.pbStateQcwModule.Name = "pbStateQcwModule";
             this.pbStateQcwModule.Size = new System.Drawing.Size(16, 16);
             this.pbStateQcwModule.TabIndex = 72;
@@ -1322,7 +1322,7 @@ namespace LCM800
             // lblStateQcwModule
             // 
             this.lblStateQcwModule.AutoSize = true;
-            this.lblStateQcwModule.Location = new System.Drawing.Point(672, 225);
+            this.lblStateQcwModule.Location = new System.Drawing.Point(582, 225);
             this.lblStateQcwModule.Name = "lblStateQcwModule";
             this.lblStateQcwModule.TabIndex = 73;
             this.lblStateQcwModule.Text = "QCW模式使能";
@@ -1331,7 +1331,7 @@ namespace LCM800
             // 
             this.pbStateEnableEmissionAndGuideLight.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateEnableEmissionAndGuideLight.TabStop = false;
-            this.pbStateEnableEmissionAndGuideLight.Location = new System.Drawing.Point(650, 249);
+            this.pbStateEnableEmissionAndGuideLight.Location = new System.Drawing.Point(560, 249);
             this.pbStateEnableEmissionAndGuideLight.Name = "pbStateEnableEmissionAndGuideLight";
             this.pbStateEnableEmissionAndGuideLight.Size = new System.Drawing.Size(16, 16);
             this.pbStateEnableEmissionAndGuideLight.TabIndex = 74;
@@ -1339,7 +1339,7 @@ namespace LCM800
             // lblStateEnableEmissionAndGuideLight
             // 
             this.lblStateEnableEmissionAndGuideLight.AutoSize = true;
-            this.lblStateEnableEmissionAndGuideLight.Location = new System.Drawing.Point(672, 251);
+            this.lblStateEnableEmissionAndGuideLight.Location = new System.Drawing.Point(582, 251);
             this.lblStateEnableEmissionAndGuideLight.Name = "lblStateEnableEmissionAndGuideLight";
             this.lblStateEnableEmissionAndGuideLight.TabIndex = 75;
             this.lblStateEnableEmissionAndGuideLight.Text = "允许红光激光同时打开";
@@ -1348,7 +1348,7 @@ namespace LCM800
             // 
             this.pbStateInterlockLogicNormal.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateInterlockLogicNormal.TabStop = false;
-            this.pbStateInterlockLogicNormal.Location = new System.Drawing.Point(650, 275);
+            this.pbStateInterlockLogicNormal.Location = new System.Drawing.Point(560, 275);
             this.pbStateInterlockLogicNormal.Name = "pbStateInterlockLogicNormal";
             this.pbStateInterlockLogicNormal.Size = new System.Drawing.Size(16, 16);
             this.pbStateInterlockLogicNormal.TabIndex = 76;
@@ -1356,7 +1356,7 @@ namespace LCM800
             // lblStateInterlockLogicNormal
             // 
             this.lblStateInterlockLogicNormal.AutoSize = true;
-            this.lblStateInterlockLogicNormal.Location = new System.Drawing.Point(672, 277);
+            this.lblStateInterlockLogicNormal.Location = new System.Drawing.Point(582, 277);
             this.lblStateInterlockLogicNormal.Name = "lblStateInterlockLogicNormal";
             this.lblStateInterlockLogicNormal.TabIndex = 77;
             this.lblStateInterlockLogicNormal.Text = "Interlock逻辑正常";
@@ -1365,7 +1365,7 @@ namespace LCM800
             // 
             this.pbStateFactoryMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbStateFactoryMode.TabStop = false;
-            this.pbStateFactoryMode.Location = new System.Drawing.Point(650, 301);
+            this.pbStateFactoryMode.Location = new System.Drawing.Point(560, 301);
             this.pbStateFactoryMode.Name = "pbStateFactoryMode";
             this.pbStateFactoryMode.Size = new System.Drawing.Size(16, 16);
             this.pbStateFactoryMode.TabIndex = 78;
@@ -1373,7 +1373,7 @@ namespace LCM800
             // lblStateFactoryMode
             // 
             this.lblStateFactoryMode.AutoSize = true;
-            this.lblStateFactoryMode.Location = new System.Drawing.Point(672, 303);
+            this.lblStateFactoryMode.Location = new System.Drawing.Point(582, 303);
             this.lblStateFactoryMode.Name = "lblStateFactoryMode";
             this.lblStateFactoryMode.TabIndex = 79;
             this.lblStateFactoryMode.Text = "工厂模式";
@@ -1391,13 +1391,13 @@ namespace LCM800
             this.tbMachineInternalTemperature.ReadOnly = true;
             this.tbMachineInternalTemperature.Location = new System.Drawing.Point(160, 394);
             this.tbMachineInternalTemperature.Name = "tbMachineInternalTemperature";
-            this.tbMachineInternalTemperature.Size = new System.Drawing.Size(140, 21);
+            this.tbMachineInternalTemperature.Size = new System.Drawing.Size(110, 21);
             this.tbMachineInternalTemperature.TabIndex = 81;
             // 
             // lblMachineInternalHumidity
             // 
             this.lblMachineInternalHumidity.AutoSize = true;
-            this.lblMachineInternalHumidity.Location = new System.Drawing.Point(335, 398);
+            this.lblMachineInternalHumidity.Location = new System.Drawing.Point(290, 398);
             this.lblMachineInternalHumidity.Name = "lblMachineInternalHumidity";
             this.lblMachineInternalHumidity.TabIndex = 82;
             this.lblMachineInternalHumidity.Text = "机内环境湿度";
@@ -1405,15 +1405,15 @@ namespace LCM800
             // tbMachineInternalHumidity
             // 
             this.tbMachineInternalHumidity.ReadOnly = true;
-            this.tbMachineInternalHumidity.Location = new System.Drawing.Point(475, 394);
+            this.tbMachineInternalHumidity.Location = new System.Drawing.Point(430, 394);
             this.tbMachineInternalHumidity.Name = "tbMachineInternalHumidity";
-            this.tbMachineInternalHumidity.Size = new System.Drawing.Size(140, 21);
+            this.tbMachineInternalHumidity.Size = new System.Drawing.Size(110, 21);
             this.tbMachineInternalHumidity.TabIndex = 83;
             // 
             // lblCurrentDewPoint
             // 
             this.lblCurrentDewPoint.AutoSize = true;
-            this.lblCurrentDewPoint.Location = new System.Drawing.Point(650, 398);
+            this.lblCurrentDewPoint.Location = new System.Drawing.Point(560, 398);
             this.lblCurrentDewPoint.Name = "lblCurrentDewPoint";
             this.lblCurrentDewPoint.TabIndex = 84;
             this.lblCurrentDewPoint.Text = "当前露点";
@@ -1421,9 +1421,9 @@ namespace LCM800
             // tbCurrentDewPoint
             // 
             this.tbCurrentDewPoint.ReadOnly = true;
-            this.tbCurrentDewPoint.Location = new System.Drawing.Point(790, 394);
+            this.tbCurrentDewPoint.Location = new System.Drawing.Point(700, 394);
             this.tbCurrentDewPoint.Name = "tbCurrentDewPoint";
-            this.tbCurrentDewPoint.Size = new System.Drawing.Size(140, 21);
+            this.tbCurrentDewPoint.Size = new System.Drawing.Size(110, 21);
             this.tbCurrentDewPoint.TabIndex = 85;
             // 
             // lblCutHeaderTemp
@@ -1439,13 +1439,13 @@ namespace LCM800
             this.tbCutHeaderTemp.ReadOnly = true;
             this.tbCutHeaderTemp.Location = new System.Drawing.Point(160, 424);
             this.tbCutHeaderTemp.Name = "tbCutHeaderTemp";
-            this.tbCutHeaderTemp.Size = new System.Drawing.Size(140, 21);
+            this.tbCutHeaderTemp.Size = new System.Drawing.Size(110, 21);
             this.tbCutHeaderTemp.TabIndex = 87;
             // 
             // lblMCUVersion
             // 
             this.lblMCUVersion.AutoSize = true;
-            this.lblMCUVersion.Location = new System.Drawing.Point(335, 428);
+            this.lblMCUVersion.Location = new System.Drawing.Point(290, 428);
             this.lblMCUVersion.Name = "lblMCUVersion";
             this.lblMCUVersion.TabIndex = 88;
             this.lblMCUVersion.Text = "单片机版本号";
@@ -1453,15 +1453,15 @@ namespace LCM800
             // tbMCUVersion
             // 
             this.tbMCUVersion.ReadOnly = true;
-            this.tbMCUVersion.Location = new System.Drawing.Point(475, 424);
+            this.tbMCUVersion.Location = new System.Drawing.Point(430, 424);
             this.tbMCUVersion.Name = "tbMCUVersion";
-            this.tbMCUVersion.Size = new System.Drawing.Size(140, 21);
+            this.tbMCUVersion.Size = new System.Drawing.Size(110, 21);
             this.tbMCUVersion.TabIndex = 89;
             // 
             // lblCPLDVersion
             // 
             this.lblCPLDVersion.AutoSize = true;
-            this.lblCPLDVersion.Location = new System.Drawing.Point(650, 428);
+            this.lblCPLDVersion.Location = new System.Drawing.Point(560, 428);
             this.lblCPLDVersion.Name = "lblCPLDVersion";
             this.lblCPLDVersion.TabIndex = 90;
             this.lblCPLDVersion.Text = "CPLD版本号";
@@ -1469,9 +1469,9 @@ namespace LCM800
             // tbCPLDVersion
             // 
             this.tbCPLDVersion.ReadOnly = true;
-            this.tbCPLDVersion.Location = new System.Drawing.Point(790, 424);
+            this.tbCPLDVersion.Location = new System.Drawing.Point(700, 424);
             this.tbCPLDVersion.Name = "tbCPLDVersion";
-            this.tbCPLDVersion.Size = new System.Drawing.Size(140, 21);
+            this.tbCPLDVersion.Size = new System.Drawing.Size(110, 21);
             this.tbCPLDVersion.TabIndex = 91;
             // 
             // lblLaserTotalPowerOnTimeUnmodity
@@ -1487,13 +1487,13 @@ namespace LCM800
             this.tbLaserTotalPowerOnTimeUnmodity.ReadOnly = true;
             this.tbLaserTotalPowerOnTimeUnmodity.Location = new System.Drawing.Point(160, 454);
             this.tbLaserTotalPowerOnTimeUnmodity.Name = "tbLaserTotalPowerOnTimeUnmodity";
-            this.tbLaserTotalPowerOnTimeUnmodity.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserTotalPowerOnTimeUnmodity.Size = new System.Drawing.Size(110, 21);
             this.tbLaserTotalPowerOnTimeUnmodity.TabIndex = 93;
             // 
             // lblLaserTotalLaserOnTimeUnmodify
             // 
             this.lblLaserTotalLaserOnTimeUnmodify.AutoSize = true;
-            this.lblLaserTotalLaserOnTimeUnmodify.Location = new System.Drawing.Point(335, 458);
+            this.lblLaserTotalLaserOnTimeUnmodify.Location = new System.Drawing.Point(290, 458);
             this.lblLaserTotalLaserOnTimeUnmodify.Name = "lblLaserTotalLaserOnTimeUnmodify";
             this.lblLaserTotalLaserOnTimeUnmodify.TabIndex = 94;
             this.lblLaserTotalLaserOnTimeUnmodify.Text = "激光器总出光时间";
@@ -1501,9 +1501,9 @@ namespace LCM800
             // tbLaserTotalLaserOnTimeUnmodify
             // 
             this.tbLaserTotalLaserOnTimeUnmodify.ReadOnly = true;
-            this.tbLaserTotalLaserOnTimeUnmodify.Location = new System.Drawing.Point(475, 454);
+            this.tbLaserTotalLaserOnTimeUnmodify.Location = new System.Drawing.Point(430, 454);
             this.tbLaserTotalLaserOnTimeUnmodify.Name = "tbLaserTotalLaserOnTimeUnmodify";
-            this.tbLaserTotalLaserOnTimeUnmodify.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserTotalLaserOnTimeUnmodify.Size = new System.Drawing.Size(110, 21);
             this.tbLaserTotalLaserOnTimeUnmodify.TabIndex = 95;
             // 
             // tabItemState
@@ -1782,7 +1782,7 @@ namespace LCM800
             // 
             this.pbAlarmRegistrationCodeExpired.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmRegistrationCodeExpired.TabStop = false;
-            this.pbAlarmRegistrationCodeExpired.Location = new System.Drawing.Point(335, 15);
+            this.pbAlarmRegistrationCodeExpired.Location = new System.Drawing.Point(290, 15);
             this.pbAlarmRegistrationCodeExpired.Name = "pbAlarmRegistrationCodeExpired";
             this.pbAlarmRegistrationCodeExpired.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmRegistrationCodeExpired.TabIndex = 22;
@@ -1790,7 +1790,7 @@ namespace LCM800
             // lblAlarmRegistrationCodeExpired
             // 
             this.lblAlarmRegistrationCodeExpired.AutoSize = true;
-            this.lblAlarmRegistrationCodeExpired.Location = new System.Drawing.Point(357, 17);
+            this.lblAlarmRegistrationCodeExpired.Location = new System.Drawing.Point(312, 17);
             this.lblAlarmRegistrationCodeExpired.Name = "lblAlarmRegistrationCodeExpired";
             this.lblAlarmRegistrationCodeExpired.TabIndex = 23;
             this.lblAlarmRegistrationCodeExpired.Text = "注册码过期";
@@ -1799,7 +1799,7 @@ namespace LCM800
             // 
             this.pbAlarmOpticalAlarm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmOpticalAlarm.TabStop = false;
-            this.pbAlarmOpticalAlarm.Location = new System.Drawing.Point(335, 41);
+            this.pbAlarmOpticalAlarm.Location = new System.Drawing.Point(290, 41);
             this.pbAlarmOpticalAlarm.Name = "pbAlarmOpticalAlarm";
             this.pbAlarmOpticalAlarm.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmOpticalAlarm.TabIndex = 24;
@@ -1807,7 +1807,7 @@ namespace LCM800
             // lblAlarmOpticalAlarm
             // 
             this.lblAlarmOpticalAlarm.AutoSize = true;
-            this.lblAlarmOpticalAlarm.Location = new System.Drawing.Point(357, 43);
+            this.lblAlarmOpticalAlarm.Location = new System.Drawing.Point(312, 43);
             this.lblAlarmOpticalAlarm.Name = "lblAlarmOpticalAlarm";
             this.lblAlarmOpticalAlarm.TabIndex = 25;
             this.lblAlarmOpticalAlarm.Text = "激光器光学异常";
@@ -1816,7 +1816,7 @@ namespace LCM800
             // 
             this.pbAlarmAveragePowerHigh.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmAveragePowerHigh.TabStop = false;
-            this.pbAlarmAveragePowerHigh.Location = new System.Drawing.Point(335, 67);
+            this.pbAlarmAveragePowerHigh.Location = new System.Drawing.Point(290, 67);
             this.pbAlarmAveragePowerHigh.Name = "pbAlarmAveragePowerHigh";
             this.pbAlarmAveragePowerHigh.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmAveragePowerHigh.TabIndex = 26;
@@ -1824,7 +1824,7 @@ namespace LCM800
             // lblAlarmAveragePowerHigh
             // 
             this.lblAlarmAveragePowerHigh.AutoSize = true;
-            this.lblAlarmAveragePowerHigh.Location = new System.Drawing.Point(357, 69);
+            this.lblAlarmAveragePowerHigh.Location = new System.Drawing.Point(312, 69);
             this.lblAlarmAveragePowerHigh.Name = "lblAlarmAveragePowerHigh";
             this.lblAlarmAveragePowerHigh.TabIndex = 27;
             this.lblAlarmAveragePowerHigh.Text = "平均功率过高";
@@ -1833,7 +1833,7 @@ namespace LCM800
             // 
             this.pbAlarmWaterInLaser1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmWaterInLaser1.TabStop = false;
-            this.pbAlarmWaterInLaser1.Location = new System.Drawing.Point(335, 93);
+            this.pbAlarmWaterInLaser1.Location = new System.Drawing.Point(290, 93);
             this.pbAlarmWaterInLaser1.Name = "pbAlarmWaterInLaser1";
             this.pbAlarmWaterInLaser1.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmWaterInLaser1.TabIndex = 28;
@@ -1841,7 +1841,7 @@ namespace LCM800
             // lblAlarmWaterInLaser1
             // 
             this.lblAlarmWaterInLaser1.AutoSize = true;
-            this.lblAlarmWaterInLaser1.Location = new System.Drawing.Point(357, 95);
+            this.lblAlarmWaterInLaser1.Location = new System.Drawing.Point(312, 95);
             this.lblAlarmWaterInLaser1.Name = "lblAlarmWaterInLaser1";
             this.lblAlarmWaterInLaser1.TabIndex = 29;
             this.lblAlarmWaterInLaser1.Text = "漏水传感器1报警";
@@ -1850,7 +1850,7 @@ namespace LCM800
             // 
             this.pbAlarmWaterInLaser2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmWaterInLaser2.TabStop = false;
-            this.pbAlarmWaterInLaser2.Location = new System.Drawing.Point(335, 119);
+            this.pbAlarmWaterInLaser2.Location = new System.Drawing.Point(290, 119);
             this.pbAlarmWaterInLaser2.Name = "pbAlarmWaterInLaser2";
             this.pbAlarmWaterInLaser2.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmWaterInLaser2.TabIndex = 30;
@@ -1858,7 +1858,7 @@ namespace LCM800
             // lblAlarmWaterInLaser2
             // 
             this.lblAlarmWaterInLaser2.AutoSize = true;
-            this.lblAlarmWaterInLaser2.Location = new System.Drawing.Point(357, 121);
+            this.lblAlarmWaterInLaser2.Location = new System.Drawing.Point(312, 121);
             this.lblAlarmWaterInLaser2.Name = "lblAlarmWaterInLaser2";
             this.lblAlarmWaterInLaser2.TabIndex = 31;
             this.lblAlarmWaterInLaser2.Text = "漏水传感器2报警";
@@ -1867,7 +1867,7 @@ namespace LCM800
             // 
             this.pbAlarmPowerSupplyAlarm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmPowerSupplyAlarm.TabStop = false;
-            this.pbAlarmPowerSupplyAlarm.Location = new System.Drawing.Point(335, 145);
+            this.pbAlarmPowerSupplyAlarm.Location = new System.Drawing.Point(290, 145);
             this.pbAlarmPowerSupplyAlarm.Name = "pbAlarmPowerSupplyAlarm";
             this.pbAlarmPowerSupplyAlarm.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmPowerSupplyAlarm.TabIndex = 32;
@@ -1875,7 +1875,7 @@ namespace LCM800
             // lblAlarmPowerSupplyAlarm
             // 
             this.lblAlarmPowerSupplyAlarm.AutoSize = true;
-            this.lblAlarmPowerSupplyAlarm.Location = new System.Drawing.Point(357, 147);
+            this.lblAlarmPowerSupplyAlarm.Location = new System.Drawing.Point(312, 147);
             this.lblAlarmPowerSupplyAlarm.Name = "lblAlarmPowerSupplyAlarm";
             this.lblAlarmPowerSupplyAlarm.TabIndex = 33;
             this.lblAlarmPowerSupplyAlarm.Text = "供电异常";
@@ -1884,7 +1884,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserAlarm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserAlarm.TabStop = false;
-            this.pbAlarmLaserAlarm.Location = new System.Drawing.Point(335, 171);
+            this.pbAlarmLaserAlarm.Location = new System.Drawing.Point(290, 171);
             this.pbAlarmLaserAlarm.Name = "pbAlarmLaserAlarm";
             this.pbAlarmLaserAlarm.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserAlarm.TabIndex = 34;
@@ -1892,7 +1892,7 @@ namespace LCM800
             // lblAlarmLaserAlarm
             // 
             this.lblAlarmLaserAlarm.AutoSize = true;
-            this.lblAlarmLaserAlarm.Location = new System.Drawing.Point(357, 173);
+            this.lblAlarmLaserAlarm.Location = new System.Drawing.Point(312, 173);
             this.lblAlarmLaserAlarm.Name = "lblAlarmLaserAlarm";
             this.lblAlarmLaserAlarm.TabIndex = 35;
             this.lblAlarmLaserAlarm.Text = "激光器异常";
@@ -1901,7 +1901,7 @@ namespace LCM800
             // 
             this.pbAlarmSurgeProtectInvalid.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmSurgeProtectInvalid.TabStop = false;
-            this.pbAlarmSurgeProtectInvalid.Location = new System.Drawing.Point(335, 197);
+            this.pbAlarmSurgeProtectInvalid.Location = new System.Drawing.Point(290, 197);
             this.pbAlarmSurgeProtectInvalid.Name = "pbAlarmSurgeProtectInvalid";
             this.pbAlarmSurgeProtectInvalid.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmSurgeProtectInvalid.TabIndex = 36;
@@ -1909,7 +1909,7 @@ namespace LCM800
             // lblAlarmSurgeProtectInvalid
             // 
             this.lblAlarmSurgeProtectInvalid.AutoSize = true;
-            this.lblAlarmSurgeProtectInvalid.Location = new System.Drawing.Point(357, 199);
+            this.lblAlarmSurgeProtectInvalid.Location = new System.Drawing.Point(312, 199);
             this.lblAlarmSurgeProtectInvalid.Name = "lblAlarmSurgeProtectInvalid";
             this.lblAlarmSurgeProtectInvalid.TabIndex = 37;
             this.lblAlarmSurgeProtectInvalid.Text = "浪涌保护器失效";
@@ -1918,7 +1918,7 @@ namespace LCM800
             // 
             this.pbAlarmDewAlarm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmDewAlarm.TabStop = false;
-            this.pbAlarmDewAlarm.Location = new System.Drawing.Point(335, 223);
+            this.pbAlarmDewAlarm.Location = new System.Drawing.Point(290, 223);
             this.pbAlarmDewAlarm.Name = "pbAlarmDewAlarm";
             this.pbAlarmDewAlarm.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmDewAlarm.TabIndex = 38;
@@ -1926,7 +1926,7 @@ namespace LCM800
             // lblAlarmDewAlarm
             // 
             this.lblAlarmDewAlarm.AutoSize = true;
-            this.lblAlarmDewAlarm.Location = new System.Drawing.Point(357, 225);
+            this.lblAlarmDewAlarm.Location = new System.Drawing.Point(312, 225);
             this.lblAlarmDewAlarm.Name = "lblAlarmDewAlarm";
             this.lblAlarmDewAlarm.TabIndex = 39;
             this.lblAlarmDewAlarm.Text = "结露异常";
@@ -1935,7 +1935,7 @@ namespace LCM800
             // 
             this.pbAlarmTempHumiditySensorInvalid.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmTempHumiditySensorInvalid.TabStop = false;
-            this.pbAlarmTempHumiditySensorInvalid.Location = new System.Drawing.Point(335, 249);
+            this.pbAlarmTempHumiditySensorInvalid.Location = new System.Drawing.Point(290, 249);
             this.pbAlarmTempHumiditySensorInvalid.Name = "pbAlarmTempHumiditySensorInvalid";
             this.pbAlarmTempHumiditySensorInvalid.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmTempHumiditySensorInvalid.TabIndex = 40;
@@ -1943,7 +1943,7 @@ namespace LCM800
             // lblAlarmTempHumiditySensorInvalid
             // 
             this.lblAlarmTempHumiditySensorInvalid.AutoSize = true;
-            this.lblAlarmTempHumiditySensorInvalid.Location = new System.Drawing.Point(357, 251);
+            this.lblAlarmTempHumiditySensorInvalid.Location = new System.Drawing.Point(312, 251);
             this.lblAlarmTempHumiditySensorInvalid.Name = "lblAlarmTempHumiditySensorInvalid";
             this.lblAlarmTempHumiditySensorInvalid.TabIndex = 41;
             this.lblAlarmTempHumiditySensorInvalid.Text = "板载温湿度传感器失效";
@@ -1952,7 +1952,7 @@ namespace LCM800
             // 
             this.pbAlarmRTCInvalid.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmRTCInvalid.TabStop = false;
-            this.pbAlarmRTCInvalid.Location = new System.Drawing.Point(335, 275);
+            this.pbAlarmRTCInvalid.Location = new System.Drawing.Point(290, 275);
             this.pbAlarmRTCInvalid.Name = "pbAlarmRTCInvalid";
             this.pbAlarmRTCInvalid.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmRTCInvalid.TabIndex = 42;
@@ -1960,7 +1960,7 @@ namespace LCM800
             // lblAlarmRTCInvalid
             // 
             this.lblAlarmRTCInvalid.AutoSize = true;
-            this.lblAlarmRTCInvalid.Location = new System.Drawing.Point(357, 277);
+            this.lblAlarmRTCInvalid.Location = new System.Drawing.Point(312, 277);
             this.lblAlarmRTCInvalid.Name = "lblAlarmRTCInvalid";
             this.lblAlarmRTCInvalid.TabIndex = 43;
             this.lblAlarmRTCInvalid.Text = "时钟芯片失效";
@@ -1969,7 +1969,7 @@ namespace LCM800
             // 
             this.pbAlarmExternalAlarmSignal.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmExternalAlarmSignal.TabStop = false;
-            this.pbAlarmExternalAlarmSignal.Location = new System.Drawing.Point(650, 15);
+            this.pbAlarmExternalAlarmSignal.Location = new System.Drawing.Point(560, 15);
             this.pbAlarmExternalAlarmSignal.Name = "pbAlarmExternalAlarmSignal";
             this.pbAlarmExternalAlarmSignal.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmExternalAlarmSignal.TabIndex = 44;
@@ -1977,7 +1977,7 @@ namespace LCM800
             // lblAlarmExternalAlarmSignal
             // 
             this.lblAlarmExternalAlarmSignal.AutoSize = true;
-            this.lblAlarmExternalAlarmSignal.Location = new System.Drawing.Point(672, 17);
+            this.lblAlarmExternalAlarmSignal.Location = new System.Drawing.Point(582, 17);
             this.lblAlarmExternalAlarmSignal.Name = "lblAlarmExternalAlarmSignal";
             this.lblAlarmExternalAlarmSignal.TabIndex = 45;
             this.lblAlarmExternalAlarmSignal.Text = "外部报警输入信号";
@@ -1986,7 +1986,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserWaterFlow1Invalid1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserWaterFlow1Invalid1.TabStop = false;
-            this.pbAlarmLaserWaterFlow1Invalid1.Location = new System.Drawing.Point(650, 41);
+            this.pbAlarmLaserWaterFlow1Invalid1.Location = new System.Drawing.Point(560, 41);
             this.pbAlarmLaserWaterFlow1Invalid1.Name = "pbAlarmLaserWaterFlow1Invalid1";
             this.pbAlarmLaserWaterFlow1Invalid1.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserWaterFlow1Invalid1.TabIndex = 46;
@@ -1994,7 +1994,7 @@ namespace LCM800
             // lblAlarmLaserWaterFlow1Invalid1
             // 
             this.lblAlarmLaserWaterFlow1Invalid1.AutoSize = true;
-            this.lblAlarmLaserWaterFlow1Invalid1.Location = new System.Drawing.Point(672, 43);
+            this.lblAlarmLaserWaterFlow1Invalid1.Location = new System.Drawing.Point(582, 43);
             this.lblAlarmLaserWaterFlow1Invalid1.Name = "lblAlarmLaserWaterFlow1Invalid1";
             this.lblAlarmLaserWaterFlow1Invalid1.TabIndex = 47;
             this.lblAlarmLaserWaterFlow1Invalid1.Text = "水流量传感器1失效";
@@ -2003,7 +2003,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserWaterFlow1Invalid2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserWaterFlow1Invalid2.TabStop = false;
-            this.pbAlarmLaserWaterFlow1Invalid2.Location = new System.Drawing.Point(650, 67);
+            this.pbAlarmLaserWaterFlow1Invalid2.Location = new System.Drawing.Point(560, 67);
             this.pbAlarmLaserWaterFlow1Invalid2.Name = "pbAlarmLaserWaterFlow1Invalid2";
             this.pbAlarmLaserWaterFlow1Invalid2.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserWaterFlow1Invalid2.TabIndex = 48;
@@ -2011,7 +2011,7 @@ namespace LCM800
             // lblAlarmLaserWaterFlow1Invalid2
             // 
             this.lblAlarmLaserWaterFlow1Invalid2.AutoSize = true;
-            this.lblAlarmLaserWaterFlow1Invalid2.Location = new System.Drawing.Point(672, 69);
+            this.lblAlarmLaserWaterFlow1Invalid2.Location = new System.Drawing.Point(582, 69);
             this.lblAlarmLaserWaterFlow1Invalid2.Name = "lblAlarmLaserWaterFlow1Invalid2";
             this.lblAlarmLaserWaterFlow1Invalid2.TabIndex = 49;
             this.lblAlarmLaserWaterFlow1Invalid2.Text = "水流量传感器2失效";
@@ -2020,7 +2020,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserWaterFlow1Invalid3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserWaterFlow1Invalid3.TabStop = false;
-            this.pbAlarmLaserWaterFlow1Invalid3.Location = new System.Drawing.Point(650, 93);
+            this.pbAlarmLaserWaterFlow1Invalid3.Location = new System.Drawing.Point(560, 93);
             this.pbAlarmLaserWaterFlow1Invalid3.Name = "pbAlarmLaserWaterFlow1Invalid3";
             this.pbAlarmLaserWaterFlow1Invalid3.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserWaterFlow1Invalid3.TabIndex = 50;
@@ -2028,7 +2028,7 @@ namespace LCM800
             // lblAlarmLaserWaterFlow1Invalid3
             // 
             this.lblAlarmLaserWaterFlow1Invalid3.AutoSize = true;
-            this.lblAlarmLaserWaterFlow1Invalid3.Location = new System.Drawing.Point(672, 95);
+            this.lblAlarmLaserWaterFlow1Invalid3.Location = new System.Drawing.Point(582, 95);
             this.lblAlarmLaserWaterFlow1Invalid3.Name = "lblAlarmLaserWaterFlow1Invalid3";
             this.lblAlarmLaserWaterFlow1Invalid3.TabIndex = 51;
             this.lblAlarmLaserWaterFlow1Invalid3.Text = "水流量传感器3失效";
@@ -2037,7 +2037,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserWaterFlow1Alarm2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserWaterFlow1Alarm2.TabStop = false;
-            this.pbAlarmLaserWaterFlow1Alarm2.Location = new System.Drawing.Point(650, 119);
+            this.pbAlarmLaserWaterFlow1Alarm2.Location = new System.Drawing.Point(560, 119);
             this.pbAlarmLaserWaterFlow1Alarm2.Name = "pbAlarmLaserWaterFlow1Alarm2";
             this.pbAlarmLaserWaterFlow1Alarm2.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserWaterFlow1Alarm2.TabIndex = 52;
@@ -2045,7 +2045,7 @@ namespace LCM800
             // lblAlarmLaserWaterFlow1Alarm2
             // 
             this.lblAlarmLaserWaterFlow1Alarm2.AutoSize = true;
-            this.lblAlarmLaserWaterFlow1Alarm2.Location = new System.Drawing.Point(672, 121);
+            this.lblAlarmLaserWaterFlow1Alarm2.Location = new System.Drawing.Point(582, 121);
             this.lblAlarmLaserWaterFlow1Alarm2.Name = "lblAlarmLaserWaterFlow1Alarm2";
             this.lblAlarmLaserWaterFlow1Alarm2.TabIndex = 53;
             this.lblAlarmLaserWaterFlow1Alarm2.Text = "水流量传感器2报警";
@@ -2054,7 +2054,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserWaterFlow1Alarm3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserWaterFlow1Alarm3.TabStop = false;
-            this.pbAlarmLaserWaterFlow1Alarm3.Location = new System.Drawing.Point(650, 145);
+            this.pbAlarmLaserWaterFlow1Alarm3.Location = new System.Drawing.Point(560, 145);
             this.pbAlarmLaserWaterFlow1Alarm3.Name = "pbAlarmLaserWaterFlow1Alarm3";
             this.pbAlarmLaserWaterFlow1Alarm3.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserWaterFlow1Alarm3.TabIndex = 54;
@@ -2062,7 +2062,7 @@ namespace LCM800
             // lblAlarmLaserWaterFlow1Alarm3
             // 
             this.lblAlarmLaserWaterFlow1Alarm3.AutoSize = true;
-            this.lblAlarmLaserWaterFlow1Alarm3.Location = new System.Drawing.Point(672, 147);
+            this.lblAlarmLaserWaterFlow1Alarm3.Location = new System.Drawing.Point(582, 147);
             this.lblAlarmLaserWaterFlow1Alarm3.Name = "lblAlarmLaserWaterFlow1Alarm3";
             this.lblAlarmLaserWaterFlow1Alarm3.TabIndex = 55;
             this.lblAlarmLaserWaterFlow1Alarm3.Text = "水流量传感器3报警";
@@ -2071,7 +2071,7 @@ namespace LCM800
             // 
             this.pbAlarmFiberWaterFlowInvalid.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmFiberWaterFlowInvalid.TabStop = false;
-            this.pbAlarmFiberWaterFlowInvalid.Location = new System.Drawing.Point(650, 171);
+            this.pbAlarmFiberWaterFlowInvalid.Location = new System.Drawing.Point(560, 171);
             this.pbAlarmFiberWaterFlowInvalid.Name = "pbAlarmFiberWaterFlowInvalid";
             this.pbAlarmFiberWaterFlowInvalid.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmFiberWaterFlowInvalid.TabIndex = 56;
@@ -2079,7 +2079,7 @@ namespace LCM800
             // lblAlarmFiberWaterFlowInvalid
             // 
             this.lblAlarmFiberWaterFlowInvalid.AutoSize = true;
-            this.lblAlarmFiberWaterFlowInvalid.Location = new System.Drawing.Point(672, 173);
+            this.lblAlarmFiberWaterFlowInvalid.Location = new System.Drawing.Point(582, 173);
             this.lblAlarmFiberWaterFlowInvalid.Name = "lblAlarmFiberWaterFlowInvalid";
             this.lblAlarmFiberWaterFlowInvalid.TabIndex = 57;
             this.lblAlarmFiberWaterFlowInvalid.Text = "输出光缆水流量传感器失效";
@@ -2088,7 +2088,7 @@ namespace LCM800
             // 
             this.pbAlarmLaserWaterFlowAlarm1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmLaserWaterFlowAlarm1.TabStop = false;
-            this.pbAlarmLaserWaterFlowAlarm1.Location = new System.Drawing.Point(650, 197);
+            this.pbAlarmLaserWaterFlowAlarm1.Location = new System.Drawing.Point(560, 197);
             this.pbAlarmLaserWaterFlowAlarm1.Name = "pbAlarmLaserWaterFlowAlarm1";
             this.pbAlarmLaserWaterFlowAlarm1.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmLaserWaterFlowAlarm1.TabIndex = 58;
@@ -2096,7 +2096,7 @@ namespace LCM800
             // lblAlarmLaserWaterFlowAlarm1
             // 
             this.lblAlarmLaserWaterFlowAlarm1.AutoSize = true;
-            this.lblAlarmLaserWaterFlowAlarm1.Location = new System.Drawing.Point(672, 199);
+            this.lblAlarmLaserWaterFlowAlarm1.Location = new System.Drawing.Point(582, 199);
             this.lblAlarmLaserWaterFlowAlarm1.Name = "lblAlarmLaserWaterFlowAlarm1";
             this.lblAlarmLaserWaterFlowAlarm1.TabIndex = 59;
             this.lblAlarmLaserWaterFlowAlarm1.Text = "激光器水流量1异常";
@@ -2105,7 +2105,7 @@ namespace LCM800
             // 
             this.pbAlarmFiberWaterFlowAlarm.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbAlarmFiberWaterFlowAlarm.TabStop = false;
-            this.pbAlarmFiberWaterFlowAlarm.Location = new System.Drawing.Point(650, 223);
+            this.pbAlarmFiberWaterFlowAlarm.Location = new System.Drawing.Point(560, 223);
             this.pbAlarmFiberWaterFlowAlarm.Name = "pbAlarmFiberWaterFlowAlarm";
             this.pbAlarmFiberWaterFlowAlarm.Size = new System.Drawing.Size(16, 16);
             this.pbAlarmFiberWaterFlowAlarm.TabIndex = 60;
@@ -2113,7 +2113,7 @@ namespace LCM800
             // lblAlarmFiberWaterFlowAlarm
             // 
             this.lblAlarmFiberWaterFlowAlarm.AutoSize = true;
-            this.lblAlarmFiberWaterFlowAlarm.Location = new System.Drawing.Point(672, 225);
+            this.lblAlarmFiberWaterFlowAlarm.Location = new System.Drawing.Point(582, 225);
             this.lblAlarmFiberWaterFlowAlarm.Name = "lblAlarmFiberWaterFlowAlarm";
             this.lblAlarmFiberWaterFlowAlarm.TabIndex = 61;
             this.lblAlarmFiberWaterFlowAlarm.Text = "输出光缆水流量异常";
@@ -2215,39 +2215,39 @@ namespace LCM800
             // 
             // tbLaserType
             // 
-            this.tbLaserType.Location = new System.Drawing.Point(165, 15);
+            this.tbLaserType.Location = new System.Drawing.Point(160, 15);
             this.tbLaserType.Name = "tbLaserType";
-            this.tbLaserType.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserType.Size = new System.Drawing.Size(115, 21);
             this.tbLaserType.TabIndex = 1;
             // 
             // lblLaserSN
             // 
             this.lblLaserSN.AutoSize = true;
-            this.lblLaserSN.Location = new System.Drawing.Point(335, 19);
+            this.lblLaserSN.Location = new System.Drawing.Point(290, 19);
             this.lblLaserSN.Name = "lblLaserSN";
             this.lblLaserSN.TabIndex = 2;
             this.lblLaserSN.Text = "激光器序列号";
             // 
             // tbLaserSN
             // 
-            this.tbLaserSN.Location = new System.Drawing.Point(480, 15);
+            this.tbLaserSN.Location = new System.Drawing.Point(430, 15);
             this.tbLaserSN.Name = "tbLaserSN";
-            this.tbLaserSN.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserSN.Size = new System.Drawing.Size(115, 21);
             this.tbLaserSN.TabIndex = 3;
             // 
             // lblLaserPower
             // 
             this.lblLaserPower.AutoSize = true;
-            this.lblLaserPower.Location = new System.Drawing.Point(650, 19);
+            this.lblLaserPower.Location = new System.Drawing.Point(560, 19);
             this.lblLaserPower.Name = "lblLaserPower";
             this.lblLaserPower.TabIndex = 4;
             this.lblLaserPower.Text = "激光器功率";
             // 
             // tbLaserPower
             // 
-            this.tbLaserPower.Location = new System.Drawing.Point(795, 15);
+            this.tbLaserPower.Location = new System.Drawing.Point(700, 15);
             this.tbLaserPower.Name = "tbLaserPower";
-            this.tbLaserPower.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserPower.Size = new System.Drawing.Size(115, 21);
             this.tbLaserPower.TabIndex = 5;
             // 
             // lblLaserPeakPower
@@ -2260,39 +2260,39 @@ namespace LCM800
             // 
             // tbLaserPeakPower
             // 
-            this.tbLaserPeakPower.Location = new System.Drawing.Point(165, 45);
+            this.tbLaserPeakPower.Location = new System.Drawing.Point(160, 45);
             this.tbLaserPeakPower.Name = "tbLaserPeakPower";
-            this.tbLaserPeakPower.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserPeakPower.Size = new System.Drawing.Size(115, 21);
             this.tbLaserPeakPower.TabIndex = 7;
             // 
             // lblLaserCenterPower
             // 
             this.lblLaserCenterPower.AutoSize = true;
-            this.lblLaserCenterPower.Location = new System.Drawing.Point(335, 49);
+            this.lblLaserCenterPower.Location = new System.Drawing.Point(290, 49);
             this.lblLaserCenterPower.Name = "lblLaserCenterPower";
             this.lblLaserCenterPower.TabIndex = 8;
             this.lblLaserCenterPower.Text = "环形光斑中心光功率";
             // 
             // tbLaserCenterPower
             // 
-            this.tbLaserCenterPower.Location = new System.Drawing.Point(480, 45);
+            this.tbLaserCenterPower.Location = new System.Drawing.Point(430, 45);
             this.tbLaserCenterPower.Name = "tbLaserCenterPower";
-            this.tbLaserCenterPower.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserCenterPower.Size = new System.Drawing.Size(115, 21);
             this.tbLaserCenterPower.TabIndex = 9;
             // 
             // lblLaserRingPower
             // 
             this.lblLaserRingPower.AutoSize = true;
-            this.lblLaserRingPower.Location = new System.Drawing.Point(650, 49);
+            this.lblLaserRingPower.Location = new System.Drawing.Point(560, 49);
             this.lblLaserRingPower.Name = "lblLaserRingPower";
             this.lblLaserRingPower.TabIndex = 10;
             this.lblLaserRingPower.Text = "环形光斑环形光功率";
             // 
             // tbLaserRingPower
             // 
-            this.tbLaserRingPower.Location = new System.Drawing.Point(795, 45);
+            this.tbLaserRingPower.Location = new System.Drawing.Point(700, 45);
             this.tbLaserRingPower.Name = "tbLaserRingPower";
-            this.tbLaserRingPower.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserRingPower.Size = new System.Drawing.Size(115, 21);
             this.tbLaserRingPower.TabIndex = 11;
             // 
             // lblLaserAddress
@@ -2305,39 +2305,39 @@ namespace LCM800
             // 
             // tbLaserAddress
             // 
-            this.tbLaserAddress.Location = new System.Drawing.Point(165, 75);
+            this.tbLaserAddress.Location = new System.Drawing.Point(160, 75);
             this.tbLaserAddress.Name = "tbLaserAddress";
-            this.tbLaserAddress.Size = new System.Drawing.Size(140, 21);
+            this.tbLaserAddress.Size = new System.Drawing.Size(115, 21);
             this.tbLaserAddress.TabIndex = 13;
             // 
             // lblDewLimit
             // 
             this.lblDewLimit.AutoSize = true;
-            this.lblDewLimit.Location = new System.Drawing.Point(335, 79);
+            this.lblDewLimit.Location = new System.Drawing.Point(290, 79);
             this.lblDewLimit.Name = "lblDewLimit";
             this.lblDewLimit.TabIndex = 14;
             this.lblDewLimit.Text = "露点限值";
             // 
             // tbDewLimit
             // 
-            this.tbDewLimit.Location = new System.Drawing.Point(480, 75);
+            this.tbDewLimit.Location = new System.Drawing.Point(430, 75);
             this.tbDewLimit.Name = "tbDewLimit";
-            this.tbDewLimit.Size = new System.Drawing.Size(140, 21);
+            this.tbDewLimit.Size = new System.Drawing.Size(115, 21);
             this.tbDewLimit.TabIndex = 15;
             // 
             // lblVoltageCorrect
             // 
             this.lblVoltageCorrect.AutoSize = true;
-            this.lblVoltageCorrect.Location = new System.Drawing.Point(650, 79);
+            this.lblVoltageCorrect.Location = new System.Drawing.Point(560, 79);
             this.lblVoltageCorrect.Name = "lblVoltageCorrect";
             this.lblVoltageCorrect.TabIndex = 16;
             this.lblVoltageCorrect.Text = "外部0-10V修正系数";
             // 
             // tbVoltageCorrect
             // 
-            this.tbVoltageCorrect.Location = new System.Drawing.Point(795, 75);
+            this.tbVoltageCorrect.Location = new System.Drawing.Point(700, 75);
             this.tbVoltageCorrect.Name = "tbVoltageCorrect";
-            this.tbVoltageCorrect.Size = new System.Drawing.Size(140, 21);
+            this.tbVoltageCorrect.Size = new System.Drawing.Size(115, 21);
             this.tbVoltageCorrect.TabIndex = 17;
             // 
             // lblDefaultBeamChannel
@@ -2350,15 +2350,15 @@ namespace LCM800
             // 
             // tbDefaultBeamChannel
             // 
-            this.tbDefaultBeamChannel.Location = new System.Drawing.Point(165, 105);
+            this.tbDefaultBeamChannel.Location = new System.Drawing.Point(160, 105);
             this.tbDefaultBeamChannel.Name = "tbDefaultBeamChannel";
-            this.tbDefaultBeamChannel.Size = new System.Drawing.Size(140, 21);
+            this.tbDefaultBeamChannel.Size = new System.Drawing.Size(115, 21);
             this.tbDefaultBeamChannel.TabIndex = 19;
             // 
             // lblLaserModel
             // 
             this.lblLaserModel.AutoSize = true;
-            this.lblLaserModel.Location = new System.Drawing.Point(335, 109);
+            this.lblLaserModel.Location = new System.Drawing.Point(290, 109);
             this.lblLaserModel.Name = "lblLaserModel";
             this.lblLaserModel.TabIndex = 20;
             this.lblLaserModel.Text = "机型";
@@ -2376,15 +2376,15 @@ namespace LCM800
             "PFL+PFLS",
             "PFLQ+PFLS",
             "PFL+PFLQ+PFLS"});
-            this.cbxLaserType.Location = new System.Drawing.Point(480, 105);
+            this.cbxLaserType.Location = new System.Drawing.Point(430, 105);
             this.cbxLaserType.Name = "cbxLaserType";
-            this.cbxLaserType.Size = new System.Drawing.Size(140, 20);
+            this.cbxLaserType.Size = new System.Drawing.Size(115, 20);
             this.cbxLaserType.TabIndex = 21;
             // 
             // lblSensor
             // 
             this.lblSensor.AutoSize = true;
-            this.lblSensor.Location = new System.Drawing.Point(650, 109);
+            this.lblSensor.Location = new System.Drawing.Point(560, 109);
             this.lblSensor.Name = "lblSensor";
             this.lblSensor.TabIndex = 22;
             this.lblSensor.Text = "温湿度传感器类型";
@@ -2398,9 +2398,9 @@ namespace LCM800
             "类型1",
             "类型2",
             "类型3"});
-            this.cmbSensor.Location = new System.Drawing.Point(795, 105);
+            this.cmbSensor.Location = new System.Drawing.Point(700, 105);
             this.cmbSensor.Name = "cmbSensor";
-            this.cmbSensor.Size = new System.Drawing.Size(140, 20);
+            this.cmbSensor.Size = new System.Drawing.Size(115, 20);
             this.cmbSensor.TabIndex = 23;
             // 
             // myBtnHumidityAlarmEnable
@@ -2421,7 +2421,7 @@ namespace LCM800
             // 
             // myBtnTempDetect
             // 
-            this.myBtnTempDetect.Location = new System.Drawing.Point(335, 150);
+            this.myBtnTempDetect.Location = new System.Drawing.Point(290, 150);
             this.myBtnTempDetect.Name = "myBtnTempDetect";
             this.myBtnTempDetect.Size = new System.Drawing.Size(48, 24);
             this.myBtnTempDetect.TabIndex = 26;
@@ -2430,14 +2430,14 @@ namespace LCM800
             // lblTempDetect
             // 
             this.lblTempDetect.AutoSize = true;
-            this.lblTempDetect.Location = new System.Drawing.Point(389, 155);
+            this.lblTempDetect.Location = new System.Drawing.Point(344, 155);
             this.lblTempDetect.Name = "lblTempDetect";
             this.lblTempDetect.TabIndex = 27;
             this.lblTempDetect.Text = "温度检测使能";
             // 
             // myBtnEnableEmissionAndGuideLight
             // 
-            this.myBtnEnableEmissionAndGuideLight.Location = new System.Drawing.Point(650, 150);
+            this.myBtnEnableEmissionAndGuideLight.Location = new System.Drawing.Point(560, 150);
             this.myBtnEnableEmissionAndGuideLight.Name = "myBtnEnableEmissionAndGuideLight";
             this.myBtnEnableEmissionAndGuideLight.Size = new System.Drawing.Size(48, 24);
             this.myBtnEnableEmissionAndGuideLight.TabIndex = 28;
@@ -2446,7 +2446,7 @@ namespace LCM800
             // lblEnableEmissionAndGuideLight
             // 
             this.lblEnableEmissionAndGuideLight.AutoSize = true;
-            this.lblEnableEmissionAndGuideLight.Location = new System.Drawing.Point(704, 155);
+            this.lblEnableEmissionAndGuideLight.Location = new System.Drawing.Point(614, 155);
             this.lblEnableEmissionAndGuideLight.Name = "lblEnableEmissionAndGuideLight";
             this.lblEnableEmissionAndGuideLight.TabIndex = 29;
             this.lblEnableEmissionAndGuideLight.Text = "允许红光激光同时打开";
@@ -2469,7 +2469,7 @@ namespace LCM800
             // 
             // myBtnRemModuleEnableMod
             // 
-            this.myBtnRemModuleEnableMod.Location = new System.Drawing.Point(335, 180);
+            this.myBtnRemModuleEnableMod.Location = new System.Drawing.Point(290, 180);
             this.myBtnRemModuleEnableMod.Name = "myBtnRemModuleEnableMod";
             this.myBtnRemModuleEnableMod.Size = new System.Drawing.Size(48, 24);
             this.myBtnRemModuleEnableMod.TabIndex = 32;
@@ -2478,14 +2478,14 @@ namespace LCM800
             // lblRemModuleEnableMod
             // 
             this.lblRemModuleEnableMod.AutoSize = true;
-            this.lblRemModuleEnableMod.Location = new System.Drawing.Point(389, 185);
+            this.lblRemModuleEnableMod.Location = new System.Drawing.Point(344, 185);
             this.lblRemModuleEnableMod.Name = "lblRemModuleEnableMod";
             this.lblRemModuleEnableMod.TabIndex = 33;
             this.lblRemModuleEnableMod.Text = "REM模式XP2_MOD高电平有效";
             // 
             // myBtnRecordLanguage
             // 
-            this.myBtnRecordLanguage.Location = new System.Drawing.Point(650, 180);
+            this.myBtnRecordLanguage.Location = new System.Drawing.Point(560, 180);
             this.myBtnRecordLanguage.Name = "myBtnRecordLanguage";
             this.myBtnRecordLanguage.Size = new System.Drawing.Size(48, 24);
             this.myBtnRecordLanguage.TabIndex = 34;
@@ -2494,7 +2494,7 @@ namespace LCM800
             // lblRecordLanguage
             // 
             this.lblRecordLanguage.AutoSize = true;
-            this.lblRecordLanguage.Location = new System.Drawing.Point(704, 185);
+            this.lblRecordLanguage.Location = new System.Drawing.Point(614, 185);
             this.lblRecordLanguage.Name = "lblRecordLanguage";
             this.lblRecordLanguage.TabIndex = 35;
             this.lblRecordLanguage.Text = "故障记录语言";
@@ -2517,7 +2517,7 @@ namespace LCM800
             // 
             // myBtnWaterInLaserDetect2
             // 
-            this.myBtnWaterInLaserDetect2.Location = new System.Drawing.Point(335, 210);
+            this.myBtnWaterInLaserDetect2.Location = new System.Drawing.Point(290, 210);
             this.myBtnWaterInLaserDetect2.Name = "myBtnWaterInLaserDetect2";
             this.myBtnWaterInLaserDetect2.Size = new System.Drawing.Size(48, 24);
             this.myBtnWaterInLaserDetect2.TabIndex = 38;
@@ -2526,14 +2526,14 @@ namespace LCM800
             // lblWaterInLaserDetect2
             // 
             this.lblWaterInLaserDetect2.AutoSize = true;
-            this.lblWaterInLaserDetect2.Location = new System.Drawing.Point(389, 215);
+            this.lblWaterInLaserDetect2.Location = new System.Drawing.Point(344, 215);
             this.lblWaterInLaserDetect2.Name = "lblWaterInLaserDetect2";
             this.lblWaterInLaserDetect2.TabIndex = 39;
             this.lblWaterInLaserDetect2.Text = "漏水检测2使能";
             // 
             // myBtnSafeDoorDetect1
             // 
-            this.myBtnSafeDoorDetect1.Location = new System.Drawing.Point(650, 210);
+            this.myBtnSafeDoorDetect1.Location = new System.Drawing.Point(560, 210);
             this.myBtnSafeDoorDetect1.Name = "myBtnSafeDoorDetect1";
             this.myBtnSafeDoorDetect1.Size = new System.Drawing.Size(48, 24);
             this.myBtnSafeDoorDetect1.TabIndex = 40;
@@ -2542,7 +2542,7 @@ namespace LCM800
             // lblSafeDoorDetect1
             // 
             this.lblSafeDoorDetect1.AutoSize = true;
-            this.lblSafeDoorDetect1.Location = new System.Drawing.Point(704, 215);
+            this.lblSafeDoorDetect1.Location = new System.Drawing.Point(614, 215);
             this.lblSafeDoorDetect1.Name = "lblSafeDoorDetect1";
             this.lblSafeDoorDetect1.TabIndex = 41;
             this.lblSafeDoorDetect1.Text = "安全门检测1使能";
@@ -2565,7 +2565,7 @@ namespace LCM800
             // 
             // myBtnACInputDetect
             // 
-            this.myBtnACInputDetect.Location = new System.Drawing.Point(335, 240);
+            this.myBtnACInputDetect.Location = new System.Drawing.Point(290, 240);
             this.myBtnACInputDetect.Name = "myBtnACInputDetect";
             this.myBtnACInputDetect.Size = new System.Drawing.Size(48, 24);
             this.myBtnACInputDetect.TabIndex = 44;
@@ -2574,14 +2574,14 @@ namespace LCM800
             // lblACInputDetect
             // 
             this.lblACInputDetect.AutoSize = true;
-            this.lblACInputDetect.Location = new System.Drawing.Point(389, 245);
+            this.lblACInputDetect.Location = new System.Drawing.Point(344, 245);
             this.lblACInputDetect.Name = "lblACInputDetect";
             this.lblACInputDetect.TabIndex = 45;
             this.lblACInputDetect.Text = "交流输入检测使能";
             // 
             // myBtnSurgeDetect
             // 
-            this.myBtnSurgeDetect.Location = new System.Drawing.Point(650, 240);
+            this.myBtnSurgeDetect.Location = new System.Drawing.Point(560, 240);
             this.myBtnSurgeDetect.Name = "myBtnSurgeDetect";
             this.myBtnSurgeDetect.Size = new System.Drawing.Size(48, 24);
             this.myBtnSurgeDetect.TabIndex = 46;
@@ -2590,7 +2590,7 @@ namespace LCM800
             // lblSurgeDetect
             // 
             this.lblSurgeDetect.AutoSize = true;
-            this.lblSurgeDetect.Location = new System.Drawing.Point(704, 245);
+            this.lblSurgeDetect.Location = new System.Drawing.Point(614, 245);
             this.lblSurgeDetect.Name = "lblSurgeDetect";
             this.lblSurgeDetect.TabIndex = 47;
             this.lblSurgeDetect.Text = "浪涌检测使能";
@@ -2613,7 +2613,7 @@ namespace LCM800
             // 
             // myBtnEmissionParaMemoryEnable
             // 
-            this.myBtnEmissionParaMemoryEnable.Location = new System.Drawing.Point(335, 270);
+            this.myBtnEmissionParaMemoryEnable.Location = new System.Drawing.Point(290, 270);
             this.myBtnEmissionParaMemoryEnable.Name = "myBtnEmissionParaMemoryEnable";
             this.myBtnEmissionParaMemoryEnable.Size = new System.Drawing.Size(48, 24);
             this.myBtnEmissionParaMemoryEnable.TabIndex = 50;
@@ -2622,14 +2622,14 @@ namespace LCM800
             // lblEmissionParaMemoryEnable
             // 
             this.lblEmissionParaMemoryEnable.AutoSize = true;
-            this.lblEmissionParaMemoryEnable.Location = new System.Drawing.Point(389, 275);
+            this.lblEmissionParaMemoryEnable.Location = new System.Drawing.Point(344, 275);
             this.lblEmissionParaMemoryEnable.Name = "lblEmissionParaMemoryEnable";
             this.lblEmissionParaMemoryEnable.TabIndex = 51;
             this.lblEmissionParaMemoryEnable.Text = "出光参数记忆模式使能";
             // 
             // myBtnUseBoardTempSensor
             // 
-            this.myBtnUseBoardTempSensor.Location = new System.Drawing.Point(650, 270);
+            this.myBtnUseBoardTempSensor.Location = new System.Drawing.Point(560, 270);
             this.myBtnUseBoardTempSensor.Name = "myBtnUseBoardTempSensor";
             this.myBtnUseBoardTempSensor.Size = new System.Drawing.Size(48, 24);
             this.myBtnUseBoardTempSensor.TabIndex = 52;
@@ -2638,7 +2638,7 @@ namespace LCM800
             // lblUseBoardTempSensor
             // 
             this.lblUseBoardTempSensor.AutoSize = true;
-            this.lblUseBoardTempSensor.Location = new System.Drawing.Point(704, 275);
+            this.lblUseBoardTempSensor.Location = new System.Drawing.Point(614, 275);
             this.lblUseBoardTempSensor.Name = "lblUseBoardTempSensor";
             this.lblUseBoardTempSensor.TabIndex = 53;
             this.lblUseBoardTempSensor.Text = "使用板载温湿度";
@@ -2661,7 +2661,7 @@ namespace LCM800
             // 
             // myBtnD5_11ProgramNumFeedback
             // 
-            this.myBtnD5_11ProgramNumFeedback.Location = new System.Drawing.Point(335, 300);
+            this.myBtnD5_11ProgramNumFeedback.Location = new System.Drawing.Point(290, 300);
             this.myBtnD5_11ProgramNumFeedback.Name = "myBtnD5_11ProgramNumFeedback";
             this.myBtnD5_11ProgramNumFeedback.Size = new System.Drawing.Size(48, 24);
             this.myBtnD5_11ProgramNumFeedback.TabIndex = 56;
@@ -2670,14 +2670,14 @@ namespace LCM800
             // lblD5_11ProgramNumFeedback
             // 
             this.lblD5_11ProgramNumFeedback.AutoSize = true;
-            this.lblD5_11ProgramNumFeedback.Location = new System.Drawing.Point(389, 305);
+            this.lblD5_11ProgramNumFeedback.Location = new System.Drawing.Point(344, 305);
             this.lblD5_11ProgramNumFeedback.Name = "lblD5_11ProgramNumFeedback";
             this.lblD5_11ProgramNumFeedback.TabIndex = 57;
             this.lblD5_11ProgramNumFeedback.Text = "XP1 D5-11程序号反馈使能";
             // 
             // myBtnProgramModeTimeUnit100MicroSecond
             // 
-            this.myBtnProgramModeTimeUnit100MicroSecond.Location = new System.Drawing.Point(650, 300);
+            this.myBtnProgramModeTimeUnit100MicroSecond.Location = new System.Drawing.Point(560, 300);
             this.myBtnProgramModeTimeUnit100MicroSecond.Name = "myBtnProgramModeTimeUnit100MicroSecond";
             this.myBtnProgramModeTimeUnit100MicroSecond.Size = new System.Drawing.Size(48, 24);
             this.myBtnProgramModeTimeUnit100MicroSecond.TabIndex = 58;
@@ -2686,7 +2686,7 @@ namespace LCM800
             // lblProgramModeTimeUnit100MicroSecond
             // 
             this.lblProgramModeTimeUnit100MicroSecond.AutoSize = true;
-            this.lblProgramModeTimeUnit100MicroSecond.Location = new System.Drawing.Point(704, 305);
+            this.lblProgramModeTimeUnit100MicroSecond.Location = new System.Drawing.Point(614, 305);
             this.lblProgramModeTimeUnit100MicroSecond.Name = "lblProgramModeTimeUnit100MicroSecond";
             this.lblProgramModeTimeUnit100MicroSecond.TabIndex = 59;
             this.lblProgramModeTimeUnit100MicroSecond.Text = "编程模式时间单位为0.1ms";
@@ -2704,7 +2704,7 @@ namespace LCM800
             // 
             this.cbxInterface.AutoSize = true;
             this.cbxInterface.UseVisualStyleBackColor = true;
-            this.cbxInterface.Location = new System.Drawing.Point(335, 333);
+            this.cbxInterface.Location = new System.Drawing.Point(290, 333);
             this.cbxInterface.Name = "cbxInterface";
             this.cbxInterface.TabIndex = 61;
             this.cbxInterface.Text = "双接口";
@@ -2800,7 +2800,7 @@ namespace LCM800
             // lblWaterTitleLaser1
             // 
             this.lblWaterTitleLaser1.AutoSize = true;
-            this.lblWaterTitleLaser1.Location = new System.Drawing.Point(200, 18);
+            this.lblWaterTitleLaser1.Location = new System.Drawing.Point(170, 18);
             this.lblWaterTitleLaser1.Name = "lblWaterTitleLaser1";
             this.lblWaterTitleLaser1.TabIndex = 0;
             this.lblWaterTitleLaser1.Text = "激光器水流量1";
@@ -2808,7 +2808,7 @@ namespace LCM800
             // lblWaterTitleLaser2
             // 
             this.lblWaterTitleLaser2.AutoSize = true;
-            this.lblWaterTitleLaser2.Location = new System.Drawing.Point(350, 18);
+            this.lblWaterTitleLaser2.Location = new System.Drawing.Point(310, 18);
             this.lblWaterTitleLaser2.Name = "lblWaterTitleLaser2";
             this.lblWaterTitleLaser2.TabIndex = 1;
             this.lblWaterTitleLaser2.Text = "激光器水流量2";
@@ -2816,7 +2816,7 @@ namespace LCM800
             // lblWaterTitleLaser3
             // 
             this.lblWaterTitleLaser3.AutoSize = true;
-            this.lblWaterTitleLaser3.Location = new System.Drawing.Point(500, 18);
+            this.lblWaterTitleLaser3.Location = new System.Drawing.Point(450, 18);
             this.lblWaterTitleLaser3.Name = "lblWaterTitleLaser3";
             this.lblWaterTitleLaser3.TabIndex = 2;
             this.lblWaterTitleLaser3.Text = "激光器水流量3";
@@ -2824,7 +2824,7 @@ namespace LCM800
             // lblWaterTitleFiber
             // 
             this.lblWaterTitleFiber.AutoSize = true;
-            this.lblWaterTitleFiber.Location = new System.Drawing.Point(650, 18);
+            this.lblWaterTitleFiber.Location = new System.Drawing.Point(590, 18);
             this.lblWaterTitleFiber.Name = "lblWaterTitleFiber";
             this.lblWaterTitleFiber.TabIndex = 3;
             this.lblWaterTitleFiber.Text = "输出光缆水流量";
@@ -2841,7 +2841,7 @@ namespace LCM800
             // 
             this.lblLaserCurrentWaterFlow1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblLaserCurrentWaterFlow1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblLaserCurrentWaterFlow1.Location = new System.Drawing.Point(200, 45);
+            this.lblLaserCurrentWaterFlow1.Location = new System.Drawing.Point(170, 45);
             this.lblLaserCurrentWaterFlow1.Name = "lblLaserCurrentWaterFlow1";
             this.lblLaserCurrentWaterFlow1.Size = new System.Drawing.Size(120, 21);
             this.lblLaserCurrentWaterFlow1.TabIndex = 5;
@@ -2851,7 +2851,7 @@ namespace LCM800
             // 
             this.lblLaserCurrentWaterFlow2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblLaserCurrentWaterFlow2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblLaserCurrentWaterFlow2.Location = new System.Drawing.Point(350, 45);
+            this.lblLaserCurrentWaterFlow2.Location = new System.Drawing.Point(310, 45);
             this.lblLaserCurrentWaterFlow2.Name = "lblLaserCurrentWaterFlow2";
             this.lblLaserCurrentWaterFlow2.Size = new System.Drawing.Size(120, 21);
             this.lblLaserCurrentWaterFlow2.TabIndex = 6;
@@ -2861,7 +2861,7 @@ namespace LCM800
             // 
             this.lblLaserCurrentWaterFlow3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblLaserCurrentWaterFlow3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblLaserCurrentWaterFlow3.Location = new System.Drawing.Point(500, 45);
+            this.lblLaserCurrentWaterFlow3.Location = new System.Drawing.Point(450, 45);
             this.lblLaserCurrentWaterFlow3.Name = "lblLaserCurrentWaterFlow3";
             this.lblLaserCurrentWaterFlow3.Size = new System.Drawing.Size(120, 21);
             this.lblLaserCurrentWaterFlow3.TabIndex = 7;
@@ -2871,7 +2871,7 @@ namespace LCM800
             // 
             this.lblFiberCurrentWaterFlow.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.lblFiberCurrentWaterFlow.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.lblFiberCurrentWaterFlow.Location = new System.Drawing.Point(650, 45);
+            this.lblFiberCurrentWaterFlow.Location = new System.Drawing.Point(590, 45);
             this.lblFiberCurrentWaterFlow.Name = "lblFiberCurrentWaterFlow";
             this.lblFiberCurrentWaterFlow.Size = new System.Drawing.Size(120, 21);
             this.lblFiberCurrentWaterFlow.TabIndex = 8;
@@ -2887,28 +2887,28 @@ namespace LCM800
             // 
             // tbLaserWaterFlowCorrection1
             // 
-            this.tbLaserWaterFlowCorrection1.Location = new System.Drawing.Point(200, 77);
+            this.tbLaserWaterFlowCorrection1.Location = new System.Drawing.Point(170, 77);
             this.tbLaserWaterFlowCorrection1.Name = "tbLaserWaterFlowCorrection1";
             this.tbLaserWaterFlowCorrection1.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowCorrection1.TabIndex = 10;
             // 
             // tbLaserWaterFlowCorrection2
             // 
-            this.tbLaserWaterFlowCorrection2.Location = new System.Drawing.Point(350, 77);
+            this.tbLaserWaterFlowCorrection2.Location = new System.Drawing.Point(310, 77);
             this.tbLaserWaterFlowCorrection2.Name = "tbLaserWaterFlowCorrection2";
             this.tbLaserWaterFlowCorrection2.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowCorrection2.TabIndex = 11;
             // 
             // tbLaserWaterFlowCorrection3
             // 
-            this.tbLaserWaterFlowCorrection3.Location = new System.Drawing.Point(500, 77);
+            this.tbLaserWaterFlowCorrection3.Location = new System.Drawing.Point(450, 77);
             this.tbLaserWaterFlowCorrection3.Name = "tbLaserWaterFlowCorrection3";
             this.tbLaserWaterFlowCorrection3.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowCorrection3.TabIndex = 12;
             // 
             // tbFiberWaterFlowCorrection
             // 
-            this.tbFiberWaterFlowCorrection.Location = new System.Drawing.Point(650, 77);
+            this.tbFiberWaterFlowCorrection.Location = new System.Drawing.Point(590, 77);
             this.tbFiberWaterFlowCorrection.Name = "tbFiberWaterFlowCorrection";
             this.tbFiberWaterFlowCorrection.Size = new System.Drawing.Size(120, 21);
             this.tbFiberWaterFlowCorrection.TabIndex = 13;
@@ -2923,28 +2923,28 @@ namespace LCM800
             // 
             // tbLaserWaterFlowCorrectionZeroVoltage1
             // 
-            this.tbLaserWaterFlowCorrectionZeroVoltage1.Location = new System.Drawing.Point(200, 109);
+            this.tbLaserWaterFlowCorrectionZeroVoltage1.Location = new System.Drawing.Point(170, 109);
             this.tbLaserWaterFlowCorrectionZeroVoltage1.Name = "tbLaserWaterFlowCorrectionZeroVoltage1";
             this.tbLaserWaterFlowCorrectionZeroVoltage1.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowCorrectionZeroVoltage1.TabIndex = 15;
             // 
             // tbLaserWaterFlowCorrectionZeroVoltage2
             // 
-            this.tbLaserWaterFlowCorrectionZeroVoltage2.Location = new System.Drawing.Point(350, 109);
+            this.tbLaserWaterFlowCorrectionZeroVoltage2.Location = new System.Drawing.Point(310, 109);
             this.tbLaserWaterFlowCorrectionZeroVoltage2.Name = "tbLaserWaterFlowCorrectionZeroVoltage2";
             this.tbLaserWaterFlowCorrectionZeroVoltage2.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowCorrectionZeroVoltage2.TabIndex = 16;
             // 
             // tbLaserWaterFlowCorrectionZeroVoltage3
             // 
-            this.tbLaserWaterFlowCorrectionZeroVoltage3.Location = new System.Drawing.Point(500, 109);
+            this.tbLaserWaterFlowCorrectionZeroVoltage3.Location = new System.Drawing.Point(450, 109);
             this.tbLaserWaterFlowCorrectionZeroVoltage3.Name = "tbLaserWaterFlowCorrectionZeroVoltage3";
             this.tbLaserWaterFlowCorrectionZeroVoltage3.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowCorrectionZeroVoltage3.TabIndex = 17;
             // 
             // tbFiberWaterFlowCorrectionZeroVoltage
             // 
-            this.tbFiberWaterFlowCorrectionZeroVoltage.Location = new System.Drawing.Point(650, 109);
+            this.tbFiberWaterFlowCorrectionZeroVoltage.Location = new System.Drawing.Point(590, 109);
             this.tbFiberWaterFlowCorrectionZeroVoltage.Name = "tbFiberWaterFlowCorrectionZeroVoltage";
             this.tbFiberWaterFlowCorrectionZeroVoltage.Size = new System.Drawing.Size(120, 21);
             this.tbFiberWaterFlowCorrectionZeroVoltage.TabIndex = 18;
@@ -2959,28 +2959,28 @@ namespace LCM800
             // 
             // tbLaserWaterFolwAlarm1
             // 
-            this.tbLaserWaterFolwAlarm1.Location = new System.Drawing.Point(200, 141);
+            this.tbLaserWaterFolwAlarm1.Location = new System.Drawing.Point(170, 141);
             this.tbLaserWaterFolwAlarm1.Name = "tbLaserWaterFolwAlarm1";
             this.tbLaserWaterFolwAlarm1.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFolwAlarm1.TabIndex = 20;
             // 
             // tbLaserWaterFolwAlarm2
             // 
-            this.tbLaserWaterFolwAlarm2.Location = new System.Drawing.Point(350, 141);
+            this.tbLaserWaterFolwAlarm2.Location = new System.Drawing.Point(310, 141);
             this.tbLaserWaterFolwAlarm2.Name = "tbLaserWaterFolwAlarm2";
             this.tbLaserWaterFolwAlarm2.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFolwAlarm2.TabIndex = 21;
             // 
             // tbLaserWaterFolwAlarm3
             // 
-            this.tbLaserWaterFolwAlarm3.Location = new System.Drawing.Point(500, 141);
+            this.tbLaserWaterFolwAlarm3.Location = new System.Drawing.Point(450, 141);
             this.tbLaserWaterFolwAlarm3.Name = "tbLaserWaterFolwAlarm3";
             this.tbLaserWaterFolwAlarm3.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFolwAlarm3.TabIndex = 22;
             // 
             // tbFiberWaterFolwAlarm
             // 
-            this.tbFiberWaterFolwAlarm.Location = new System.Drawing.Point(650, 141);
+            this.tbFiberWaterFolwAlarm.Location = new System.Drawing.Point(590, 141);
             this.tbFiberWaterFolwAlarm.Name = "tbFiberWaterFolwAlarm";
             this.tbFiberWaterFolwAlarm.Size = new System.Drawing.Size(120, 21);
             this.tbFiberWaterFolwAlarm.TabIndex = 23;
@@ -2995,28 +2995,28 @@ namespace LCM800
             // 
             // tbLaserWaterFolwHighAlarm1
             // 
-            this.tbLaserWaterFolwHighAlarm1.Location = new System.Drawing.Point(200, 173);
+            this.tbLaserWaterFolwHighAlarm1.Location = new System.Drawing.Point(170, 173);
             this.tbLaserWaterFolwHighAlarm1.Name = "tbLaserWaterFolwHighAlarm1";
             this.tbLaserWaterFolwHighAlarm1.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFolwHighAlarm1.TabIndex = 25;
             // 
             // tbLaserWaterFolwHighAlarm2
             // 
-            this.tbLaserWaterFolwHighAlarm2.Location = new System.Drawing.Point(350, 173);
+            this.tbLaserWaterFolwHighAlarm2.Location = new System.Drawing.Point(310, 173);
             this.tbLaserWaterFolwHighAlarm2.Name = "tbLaserWaterFolwHighAlarm2";
             this.tbLaserWaterFolwHighAlarm2.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFolwHighAlarm2.TabIndex = 26;
             // 
             // tbLaserWaterFolwHighAlarm3
             // 
-            this.tbLaserWaterFolwHighAlarm3.Location = new System.Drawing.Point(500, 173);
+            this.tbLaserWaterFolwHighAlarm3.Location = new System.Drawing.Point(450, 173);
             this.tbLaserWaterFolwHighAlarm3.Name = "tbLaserWaterFolwHighAlarm3";
             this.tbLaserWaterFolwHighAlarm3.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFolwHighAlarm3.TabIndex = 27;
             // 
             // tbFiberWaterFolwHighAlarm
             // 
-            this.tbFiberWaterFolwHighAlarm.Location = new System.Drawing.Point(650, 173);
+            this.tbFiberWaterFolwHighAlarm.Location = new System.Drawing.Point(590, 173);
             this.tbFiberWaterFolwHighAlarm.Name = "tbFiberWaterFolwHighAlarm";
             this.tbFiberWaterFolwHighAlarm.Size = new System.Drawing.Size(120, 21);
             this.tbFiberWaterFolwHighAlarm.TabIndex = 28;
@@ -3031,28 +3031,28 @@ namespace LCM800
             // 
             // tbLaserWaterFlowWarningTime1
             // 
-            this.tbLaserWaterFlowWarningTime1.Location = new System.Drawing.Point(200, 205);
+            this.tbLaserWaterFlowWarningTime1.Location = new System.Drawing.Point(170, 205);
             this.tbLaserWaterFlowWarningTime1.Name = "tbLaserWaterFlowWarningTime1";
             this.tbLaserWaterFlowWarningTime1.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowWarningTime1.TabIndex = 30;
             // 
             // tbLaserWaterFlowWarningTime2
             // 
-            this.tbLaserWaterFlowWarningTime2.Location = new System.Drawing.Point(350, 205);
+            this.tbLaserWaterFlowWarningTime2.Location = new System.Drawing.Point(310, 205);
             this.tbLaserWaterFlowWarningTime2.Name = "tbLaserWaterFlowWarningTime2";
             this.tbLaserWaterFlowWarningTime2.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowWarningTime2.TabIndex = 31;
             // 
             // tbLaserWaterFlowWarningTime3
             // 
-            this.tbLaserWaterFlowWarningTime3.Location = new System.Drawing.Point(500, 205);
+            this.tbLaserWaterFlowWarningTime3.Location = new System.Drawing.Point(450, 205);
             this.tbLaserWaterFlowWarningTime3.Name = "tbLaserWaterFlowWarningTime3";
             this.tbLaserWaterFlowWarningTime3.Size = new System.Drawing.Size(120, 21);
             this.tbLaserWaterFlowWarningTime3.TabIndex = 32;
             // 
             // tbFiberWaterFlowWarningTime
             // 
-            this.tbFiberWaterFlowWarningTime.Location = new System.Drawing.Point(650, 205);
+            this.tbFiberWaterFlowWarningTime.Location = new System.Drawing.Point(590, 205);
             this.tbFiberWaterFlowWarningTime.Name = "tbFiberWaterFlowWarningTime";
             this.tbFiberWaterFlowWarningTime.Size = new System.Drawing.Size(120, 21);
             this.tbFiberWaterFlowWarningTime.TabIndex = 33;
@@ -3067,7 +3067,7 @@ namespace LCM800
             // 
             // myBtnLaserWaterEnable1
             // 
-            this.myBtnLaserWaterEnable1.Location = new System.Drawing.Point(200, 236);
+            this.myBtnLaserWaterEnable1.Location = new System.Drawing.Point(170, 236);
             this.myBtnLaserWaterEnable1.Name = "myBtnLaserWaterEnable1";
             this.myBtnLaserWaterEnable1.Size = new System.Drawing.Size(48, 24);
             this.myBtnLaserWaterEnable1.TabIndex = 35;
@@ -3075,7 +3075,7 @@ namespace LCM800
             // 
             // myBtnLaserWaterEnable2
             // 
-            this.myBtnLaserWaterEnable2.Location = new System.Drawing.Point(350, 236);
+            this.myBtnLaserWaterEnable2.Location = new System.Drawing.Point(310, 236);
             this.myBtnLaserWaterEnable2.Name = "myBtnLaserWaterEnable2";
             this.myBtnLaserWaterEnable2.Size = new System.Drawing.Size(48, 24);
             this.myBtnLaserWaterEnable2.TabIndex = 36;
@@ -3083,7 +3083,7 @@ namespace LCM800
             // 
             // myBtnLaserWaterEnable3
             // 
-            this.myBtnLaserWaterEnable3.Location = new System.Drawing.Point(500, 236);
+            this.myBtnLaserWaterEnable3.Location = new System.Drawing.Point(450, 236);
             this.myBtnLaserWaterEnable3.Name = "myBtnLaserWaterEnable3";
             this.myBtnLaserWaterEnable3.Size = new System.Drawing.Size(48, 24);
             this.myBtnLaserWaterEnable3.TabIndex = 37;
@@ -3091,7 +3091,7 @@ namespace LCM800
             // 
             // myBtnFiberWaterEnable
             // 
-            this.myBtnFiberWaterEnable.Location = new System.Drawing.Point(650, 236);
+            this.myBtnFiberWaterEnable.Location = new System.Drawing.Point(590, 236);
             this.myBtnFiberWaterEnable.Name = "myBtnFiberWaterEnable";
             this.myBtnFiberWaterEnable.Size = new System.Drawing.Size(48, 24);
             this.myBtnFiberWaterEnable.TabIndex = 38;
@@ -3107,7 +3107,7 @@ namespace LCM800
             // 
             // myBtnWaterMeterPulseMode1
             // 
-            this.myBtnWaterMeterPulseMode1.Location = new System.Drawing.Point(200, 268);
+            this.myBtnWaterMeterPulseMode1.Location = new System.Drawing.Point(170, 268);
             this.myBtnWaterMeterPulseMode1.Name = "myBtnWaterMeterPulseMode1";
             this.myBtnWaterMeterPulseMode1.Size = new System.Drawing.Size(48, 24);
             this.myBtnWaterMeterPulseMode1.TabIndex = 40;
@@ -3115,7 +3115,7 @@ namespace LCM800
             // 
             // myBtnWaterMeterPulseMode2
             // 
-            this.myBtnWaterMeterPulseMode2.Location = new System.Drawing.Point(350, 268);
+            this.myBtnWaterMeterPulseMode2.Location = new System.Drawing.Point(310, 268);
             this.myBtnWaterMeterPulseMode2.Name = "myBtnWaterMeterPulseMode2";
             this.myBtnWaterMeterPulseMode2.Size = new System.Drawing.Size(48, 24);
             this.myBtnWaterMeterPulseMode2.TabIndex = 41;
@@ -3123,7 +3123,7 @@ namespace LCM800
             // 
             // myBtnWaterMeterPulseMode3
             // 
-            this.myBtnWaterMeterPulseMode3.Location = new System.Drawing.Point(500, 268);
+            this.myBtnWaterMeterPulseMode3.Location = new System.Drawing.Point(450, 268);
             this.myBtnWaterMeterPulseMode3.Name = "myBtnWaterMeterPulseMode3";
             this.myBtnWaterMeterPulseMode3.Size = new System.Drawing.Size(48, 24);
             this.myBtnWaterMeterPulseMode3.TabIndex = 42;
@@ -3208,7 +3208,7 @@ namespace LCM800
             this.dgvPowerCalibrate.RowTemplate.Height = 23;
             this.dgvPowerCalibrate.Location = new System.Drawing.Point(20, 50);
             this.dgvPowerCalibrate.Name = "dgvPowerCalibrate";
-            this.dgvPowerCalibrate.Size = new System.Drawing.Size(640, 520);
+            this.dgvPowerCalibrate.Size = new System.Drawing.Size(560, 440);
             this.dgvPowerCalibrate.TabIndex = 2;
             this.dgvPowerCalibrate.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvPowerCalibrate_CellMouseDoubleClick);
             this.dgvPowerCalibrate.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvPowerCalibrate_CellValidating);
@@ -3249,7 +3249,7 @@ namespace LCM800
             // btnReadPowerDisplayPara
             // 
             this.btnReadPowerDisplayPara.UseVisualStyleBackColor = true;
-            this.btnReadPowerDisplayPara.Location = new System.Drawing.Point(20, 585);
+            this.btnReadPowerDisplayPara.Location = new System.Drawing.Point(20, 505);
             this.btnReadPowerDisplayPara.Name = "btnReadPowerDisplayPara";
             this.btnReadPowerDisplayPara.Size = new System.Drawing.Size(90, 28);
             this.btnReadPowerDisplayPara.TabIndex = 3;
@@ -3259,7 +3259,7 @@ namespace LCM800
             // btnSetPowerDisplayPara
             // 
             this.btnSetPowerDisplayPara.UseVisualStyleBackColor = true;
-            this.btnSetPowerDisplayPara.Location = new System.Drawing.Point(130, 585);
+            this.btnSetPowerDisplayPara.Location = new System.Drawing.Point(130, 505);
             this.btnSetPowerDisplayPara.Name = "btnSetPowerDisplayPara";
             this.btnSetPowerDisplayPara.Size = new System.Drawing.Size(90, 28);
             this.btnSetPowerDisplayPara.TabIndex = 4;
@@ -3443,7 +3443,7 @@ namespace LCM800
             "内部模式",
             "OTUT-AOM",
             "32点模式"});
-            this.cbxPowerLinearMode.Location = new System.Drawing.Point(100, 15);
+            this.cbxPowerLinearMode.Location = new System.Drawing.Point(120, 15);
             this.cbxPowerLinearMode.Name = "cbxPowerLinearMode";
             this.cbxPowerLinearMode.Size = new System.Drawing.Size(140, 20);
             this.cbxPowerLinearMode.TabIndex = 1;
@@ -3451,7 +3451,7 @@ namespace LCM800
             // lblPowerLinearTargetPowerTitle1
             // 
             this.lblPowerLinearTargetPowerTitle1.AutoSize = true;
-            this.lblPowerLinearTargetPowerTitle1.Location = new System.Drawing.Point(65, 52);
+            this.lblPowerLinearTargetPowerTitle1.Location = new System.Drawing.Point(60, 52);
             this.lblPowerLinearTargetPowerTitle1.Name = "lblPowerLinearTargetPowerTitle1";
             this.lblPowerLinearTargetPowerTitle1.TabIndex = 2;
             this.lblPowerLinearTargetPowerTitle1.Text = "目标值";
@@ -3459,7 +3459,7 @@ namespace LCM800
             // lblPowerLinearSetPowerTitle1
             // 
             this.lblPowerLinearSetPowerTitle1.AutoSize = true;
-            this.lblPowerLinearSetPowerTitle1.Location = new System.Drawing.Point(195, 52);
+            this.lblPowerLinearSetPowerTitle1.Location = new System.Drawing.Point(160, 52);
             this.lblPowerLinearSetPowerTitle1.Name = "lblPowerLinearSetPowerTitle1";
             this.lblPowerLinearSetPowerTitle1.TabIndex = 3;
             this.lblPowerLinearSetPowerTitle1.Text = "设定值";
@@ -3467,7 +3467,7 @@ namespace LCM800
             // lblQCWPowerLinearSetPowerTitle1
             // 
             this.lblQCWPowerLinearSetPowerTitle1.AutoSize = true;
-            this.lblQCWPowerLinearSetPowerTitle1.Location = new System.Drawing.Point(325, 52);
+            this.lblQCWPowerLinearSetPowerTitle1.Location = new System.Drawing.Point(260, 52);
             this.lblQCWPowerLinearSetPowerTitle1.Name = "lblQCWPowerLinearSetPowerTitle1";
             this.lblQCWPowerLinearSetPowerTitle1.TabIndex = 4;
             this.lblQCWPowerLinearSetPowerTitle1.Text = "QCW设定值";
@@ -3482,23 +3482,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower0
             // 
-            this.tbPowerLinearTargetPower0.Location = new System.Drawing.Point(65, 75);
+            this.tbPowerLinearTargetPower0.Location = new System.Drawing.Point(60, 75);
             this.tbPowerLinearTargetPower0.Name = "tbPowerLinearTargetPower0";
-            this.tbPowerLinearTargetPower0.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower0.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower0.TabIndex = 6;
             // 
             // tbPowerLinearSetPower0
             // 
-            this.tbPowerLinearSetPower0.Location = new System.Drawing.Point(195, 75);
+            this.tbPowerLinearSetPower0.Location = new System.Drawing.Point(160, 75);
             this.tbPowerLinearSetPower0.Name = "tbPowerLinearSetPower0";
-            this.tbPowerLinearSetPower0.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower0.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower0.TabIndex = 7;
             // 
             // tbQCWPowerLinearSetPower0
             // 
-            this.tbQCWPowerLinearSetPower0.Location = new System.Drawing.Point(325, 75);
+            this.tbQCWPowerLinearSetPower0.Location = new System.Drawing.Point(260, 75);
             this.tbQCWPowerLinearSetPower0.Name = "tbQCWPowerLinearSetPower0";
-            this.tbQCWPowerLinearSetPower0.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower0.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower0.TabIndex = 8;
             // 
             // lblPowerLinearPoint1
@@ -3511,23 +3511,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower1
             // 
-            this.tbPowerLinearTargetPower1.Location = new System.Drawing.Point(65, 101);
+            this.tbPowerLinearTargetPower1.Location = new System.Drawing.Point(60, 101);
             this.tbPowerLinearTargetPower1.Name = "tbPowerLinearTargetPower1";
-            this.tbPowerLinearTargetPower1.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower1.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower1.TabIndex = 10;
             // 
             // tbPowerLinearSetPower1
             // 
-            this.tbPowerLinearSetPower1.Location = new System.Drawing.Point(195, 101);
+            this.tbPowerLinearSetPower1.Location = new System.Drawing.Point(160, 101);
             this.tbPowerLinearSetPower1.Name = "tbPowerLinearSetPower1";
-            this.tbPowerLinearSetPower1.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower1.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower1.TabIndex = 11;
             // 
             // tbQCWPowerLinearSetPower1
             // 
-            this.tbQCWPowerLinearSetPower1.Location = new System.Drawing.Point(325, 101);
+            this.tbQCWPowerLinearSetPower1.Location = new System.Drawing.Point(260, 101);
             this.tbQCWPowerLinearSetPower1.Name = "tbQCWPowerLinearSetPower1";
-            this.tbQCWPowerLinearSetPower1.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower1.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower1.TabIndex = 12;
             // 
             // lblPowerLinearPoint2
@@ -3540,23 +3540,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower2
             // 
-            this.tbPowerLinearTargetPower2.Location = new System.Drawing.Point(65, 127);
+            this.tbPowerLinearTargetPower2.Location = new System.Drawing.Point(60, 127);
             this.tbPowerLinearTargetPower2.Name = "tbPowerLinearTargetPower2";
-            this.tbPowerLinearTargetPower2.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower2.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower2.TabIndex = 14;
             // 
             // tbPowerLinearSetPower2
             // 
-            this.tbPowerLinearSetPower2.Location = new System.Drawing.Point(195, 127);
+            this.tbPowerLinearSetPower2.Location = new System.Drawing.Point(160, 127);
             this.tbPowerLinearSetPower2.Name = "tbPowerLinearSetPower2";
-            this.tbPowerLinearSetPower2.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower2.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower2.TabIndex = 15;
             // 
             // tbQCWPowerLinearSetPower2
             // 
-            this.tbQCWPowerLinearSetPower2.Location = new System.Drawing.Point(325, 127);
+            this.tbQCWPowerLinearSetPower2.Location = new System.Drawing.Point(260, 127);
             this.tbQCWPowerLinearSetPower2.Name = "tbQCWPowerLinearSetPower2";
-            this.tbQCWPowerLinearSetPower2.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower2.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower2.TabIndex = 16;
             // 
             // lblPowerLinearPoint3
@@ -3569,23 +3569,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower3
             // 
-            this.tbPowerLinearTargetPower3.Location = new System.Drawing.Point(65, 153);
+            this.tbPowerLinearTargetPower3.Location = new System.Drawing.Point(60, 153);
             this.tbPowerLinearTargetPower3.Name = "tbPowerLinearTargetPower3";
-            this.tbPowerLinearTargetPower3.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower3.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower3.TabIndex = 18;
             // 
             // tbPowerLinearSetPower3
             // 
-            this.tbPowerLinearSetPower3.Location = new System.Drawing.Point(195, 153);
+            this.tbPowerLinearSetPower3.Location = new System.Drawing.Point(160, 153);
             this.tbPowerLinearSetPower3.Name = "tbPowerLinearSetPower3";
-            this.tbPowerLinearSetPower3.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower3.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower3.TabIndex = 19;
             // 
             // tbQCWPowerLinearSetPower3
             // 
-            this.tbQCWPowerLinearSetPower3.Location = new System.Drawing.Point(325, 153);
+            this.tbQCWPowerLinearSetPower3.Location = new System.Drawing.Point(260, 153);
             this.tbQCWPowerLinearSetPower3.Name = "tbQCWPowerLinearSetPower3";
-            this.tbQCWPowerLinearSetPower3.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower3.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower3.TabIndex = 20;
             // 
             // lblPowerLinearPoint4
@@ -3598,23 +3598,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower4
             // 
-            this.tbPowerLinearTargetPower4.Location = new System.Drawing.Point(65, 179);
+            this.tbPowerLinearTargetPower4.Location = new System.Drawing.Point(60, 179);
             this.tbPowerLinearTargetPower4.Name = "tbPowerLinearTargetPower4";
-            this.tbPowerLinearTargetPower4.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower4.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower4.TabIndex = 22;
             // 
             // tbPowerLinearSetPower4
             // 
-            this.tbPowerLinearSetPower4.Location = new System.Drawing.Point(195, 179);
+            this.tbPowerLinearSetPower4.Location = new System.Drawing.Point(160, 179);
             this.tbPowerLinearSetPower4.Name = "tbPowerLinearSetPower4";
-            this.tbPowerLinearSetPower4.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower4.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower4.TabIndex = 23;
             // 
             // tbQCWPowerLinearSetPower4
             // 
-            this.tbQCWPowerLinearSetPower4.Location = new System.Drawing.Point(325, 179);
+            this.tbQCWPowerLinearSetPower4.Location = new System.Drawing.Point(260, 179);
             this.tbQCWPowerLinearSetPower4.Name = "tbQCWPowerLinearSetPower4";
-            this.tbQCWPowerLinearSetPower4.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower4.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower4.TabIndex = 24;
             // 
             // lblPowerLinearPoint5
@@ -3627,23 +3627,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower5
             // 
-            this.tbPowerLinearTargetPower5.Location = new System.Drawing.Point(65, 205);
+            this.tbPowerLinearTargetPower5.Location = new System.Drawing.Point(60, 205);
             this.tbPowerLinearTargetPower5.Name = "tbPowerLinearTargetPower5";
-            this.tbPowerLinearTargetPower5.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower5.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower5.TabIndex = 26;
             // 
             // tbPowerLinearSetPower5
             // 
-            this.tbPowerLinearSetPower5.Location = new System.Drawing.Point(195, 205);
+            this.tbPowerLinearSetPower5.Location = new System.Drawing.Point(160, 205);
             this.tbPowerLinearSetPower5.Name = "tbPowerLinearSetPower5";
-            this.tbPowerLinearSetPower5.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower5.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower5.TabIndex = 27;
             // 
             // tbQCWPowerLinearSetPower5
             // 
-            this.tbQCWPowerLinearSetPower5.Location = new System.Drawing.Point(325, 205);
+            this.tbQCWPowerLinearSetPower5.Location = new System.Drawing.Point(260, 205);
             this.tbQCWPowerLinearSetPower5.Name = "tbQCWPowerLinearSetPower5";
-            this.tbQCWPowerLinearSetPower5.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower5.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower5.TabIndex = 28;
             // 
             // lblPowerLinearPoint6
@@ -3656,23 +3656,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower6
             // 
-            this.tbPowerLinearTargetPower6.Location = new System.Drawing.Point(65, 231);
+            this.tbPowerLinearTargetPower6.Location = new System.Drawing.Point(60, 231);
             this.tbPowerLinearTargetPower6.Name = "tbPowerLinearTargetPower6";
-            this.tbPowerLinearTargetPower6.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower6.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower6.TabIndex = 30;
             // 
             // tbPowerLinearSetPower6
             // 
-            this.tbPowerLinearSetPower6.Location = new System.Drawing.Point(195, 231);
+            this.tbPowerLinearSetPower6.Location = new System.Drawing.Point(160, 231);
             this.tbPowerLinearSetPower6.Name = "tbPowerLinearSetPower6";
-            this.tbPowerLinearSetPower6.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower6.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower6.TabIndex = 31;
             // 
             // tbQCWPowerLinearSetPower6
             // 
-            this.tbQCWPowerLinearSetPower6.Location = new System.Drawing.Point(325, 231);
+            this.tbQCWPowerLinearSetPower6.Location = new System.Drawing.Point(260, 231);
             this.tbQCWPowerLinearSetPower6.Name = "tbQCWPowerLinearSetPower6";
-            this.tbQCWPowerLinearSetPower6.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower6.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower6.TabIndex = 32;
             // 
             // lblPowerLinearPoint7
@@ -3685,23 +3685,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower7
             // 
-            this.tbPowerLinearTargetPower7.Location = new System.Drawing.Point(65, 257);
+            this.tbPowerLinearTargetPower7.Location = new System.Drawing.Point(60, 257);
             this.tbPowerLinearTargetPower7.Name = "tbPowerLinearTargetPower7";
-            this.tbPowerLinearTargetPower7.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower7.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower7.TabIndex = 34;
             // 
             // tbPowerLinearSetPower7
             // 
-            this.tbPowerLinearSetPower7.Location = new System.Drawing.Point(195, 257);
+            this.tbPowerLinearSetPower7.Location = new System.Drawing.Point(160, 257);
             this.tbPowerLinearSetPower7.Name = "tbPowerLinearSetPower7";
-            this.tbPowerLinearSetPower7.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower7.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower7.TabIndex = 35;
             // 
             // tbQCWPowerLinearSetPower7
             // 
-            this.tbQCWPowerLinearSetPower7.Location = new System.Drawing.Point(325, 257);
+            this.tbQCWPowerLinearSetPower7.Location = new System.Drawing.Point(260, 257);
             this.tbQCWPowerLinearSetPower7.Name = "tbQCWPowerLinearSetPower7";
-            this.tbQCWPowerLinearSetPower7.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower7.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower7.TabIndex = 36;
             // 
             // lblPowerLinearPoint8
@@ -3714,23 +3714,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower8
             // 
-            this.tbPowerLinearTargetPower8.Location = new System.Drawing.Point(65, 283);
+            this.tbPowerLinearTargetPower8.Location = new System.Drawing.Point(60, 283);
             this.tbPowerLinearTargetPower8.Name = "tbPowerLinearTargetPower8";
-            this.tbPowerLinearTargetPower8.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower8.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower8.TabIndex = 38;
             // 
             // tbPowerLinearSetPower8
             // 
-            this.tbPowerLinearSetPower8.Location = new System.Drawing.Point(195, 283);
+            this.tbPowerLinearSetPower8.Location = new System.Drawing.Point(160, 283);
             this.tbPowerLinearSetPower8.Name = "tbPowerLinearSetPower8";
-            this.tbPowerLinearSetPower8.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower8.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower8.TabIndex = 39;
             // 
             // tbQCWPowerLinearSetPower8
             // 
-            this.tbQCWPowerLinearSetPower8.Location = new System.Drawing.Point(325, 283);
+            this.tbQCWPowerLinearSetPower8.Location = new System.Drawing.Point(260, 283);
             this.tbQCWPowerLinearSetPower8.Name = "tbQCWPowerLinearSetPower8";
-            this.tbQCWPowerLinearSetPower8.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower8.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower8.TabIndex = 40;
             // 
             // lblPowerLinearPoint9
@@ -3743,23 +3743,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower9
             // 
-            this.tbPowerLinearTargetPower9.Location = new System.Drawing.Point(65, 309);
+            this.tbPowerLinearTargetPower9.Location = new System.Drawing.Point(60, 309);
             this.tbPowerLinearTargetPower9.Name = "tbPowerLinearTargetPower9";
-            this.tbPowerLinearTargetPower9.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower9.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower9.TabIndex = 42;
             // 
             // tbPowerLinearSetPower9
             // 
-            this.tbPowerLinearSetPower9.Location = new System.Drawing.Point(195, 309);
+            this.tbPowerLinearSetPower9.Location = new System.Drawing.Point(160, 309);
             this.tbPowerLinearSetPower9.Name = "tbPowerLinearSetPower9";
-            this.tbPowerLinearSetPower9.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower9.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower9.TabIndex = 43;
             // 
             // tbQCWPowerLinearSetPower9
             // 
-            this.tbQCWPowerLinearSetPower9.Location = new System.Drawing.Point(325, 309);
+            this.tbQCWPowerLinearSetPower9.Location = new System.Drawing.Point(260, 309);
             this.tbQCWPowerLinearSetPower9.Name = "tbQCWPowerLinearSetPower9";
-            this.tbQCWPowerLinearSetPower9.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower9.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower9.TabIndex = 44;
             // 
             // lblPowerLinearPoint10
@@ -3772,23 +3772,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower10
             // 
-            this.tbPowerLinearTargetPower10.Location = new System.Drawing.Point(65, 335);
+            this.tbPowerLinearTargetPower10.Location = new System.Drawing.Point(60, 335);
             this.tbPowerLinearTargetPower10.Name = "tbPowerLinearTargetPower10";
-            this.tbPowerLinearTargetPower10.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower10.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower10.TabIndex = 46;
             // 
             // tbPowerLinearSetPower10
             // 
-            this.tbPowerLinearSetPower10.Location = new System.Drawing.Point(195, 335);
+            this.tbPowerLinearSetPower10.Location = new System.Drawing.Point(160, 335);
             this.tbPowerLinearSetPower10.Name = "tbPowerLinearSetPower10";
-            this.tbPowerLinearSetPower10.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower10.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower10.TabIndex = 47;
             // 
             // tbQCWPowerLinearSetPower10
             // 
-            this.tbQCWPowerLinearSetPower10.Location = new System.Drawing.Point(325, 335);
+            this.tbQCWPowerLinearSetPower10.Location = new System.Drawing.Point(260, 335);
             this.tbQCWPowerLinearSetPower10.Name = "tbQCWPowerLinearSetPower10";
-            this.tbQCWPowerLinearSetPower10.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower10.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower10.TabIndex = 48;
             // 
             // lblPowerLinearPoint11
@@ -3801,23 +3801,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower11
             // 
-            this.tbPowerLinearTargetPower11.Location = new System.Drawing.Point(65, 361);
+            this.tbPowerLinearTargetPower11.Location = new System.Drawing.Point(60, 361);
             this.tbPowerLinearTargetPower11.Name = "tbPowerLinearTargetPower11";
-            this.tbPowerLinearTargetPower11.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower11.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower11.TabIndex = 50;
             // 
             // tbPowerLinearSetPower11
             // 
-            this.tbPowerLinearSetPower11.Location = new System.Drawing.Point(195, 361);
+            this.tbPowerLinearSetPower11.Location = new System.Drawing.Point(160, 361);
             this.tbPowerLinearSetPower11.Name = "tbPowerLinearSetPower11";
-            this.tbPowerLinearSetPower11.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower11.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower11.TabIndex = 51;
             // 
             // tbQCWPowerLinearSetPower11
             // 
-            this.tbQCWPowerLinearSetPower11.Location = new System.Drawing.Point(325, 361);
+            this.tbQCWPowerLinearSetPower11.Location = new System.Drawing.Point(260, 361);
             this.tbQCWPowerLinearSetPower11.Name = "tbQCWPowerLinearSetPower11";
-            this.tbQCWPowerLinearSetPower11.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower11.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower11.TabIndex = 52;
             // 
             // lblPowerLinearPoint12
@@ -3830,23 +3830,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower12
             // 
-            this.tbPowerLinearTargetPower12.Location = new System.Drawing.Point(65, 387);
+            this.tbPowerLinearTargetPower12.Location = new System.Drawing.Point(60, 387);
             this.tbPowerLinearTargetPower12.Name = "tbPowerLinearTargetPower12";
-            this.tbPowerLinearTargetPower12.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower12.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower12.TabIndex = 54;
             // 
             // tbPowerLinearSetPower12
             // 
-            this.tbPowerLinearSetPower12.Location = new System.Drawing.Point(195, 387);
+            this.tbPowerLinearSetPower12.Location = new System.Drawing.Point(160, 387);
             this.tbPowerLinearSetPower12.Name = "tbPowerLinearSetPower12";
-            this.tbPowerLinearSetPower12.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower12.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower12.TabIndex = 55;
             // 
             // tbQCWPowerLinearSetPower12
             // 
-            this.tbQCWPowerLinearSetPower12.Location = new System.Drawing.Point(325, 387);
+            this.tbQCWPowerLinearSetPower12.Location = new System.Drawing.Point(260, 387);
             this.tbQCWPowerLinearSetPower12.Name = "tbQCWPowerLinearSetPower12";
-            this.tbQCWPowerLinearSetPower12.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower12.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower12.TabIndex = 56;
             // 
             // lblPowerLinearPoint13
@@ -3859,23 +3859,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower13
             // 
-            this.tbPowerLinearTargetPower13.Location = new System.Drawing.Point(65, 413);
+            this.tbPowerLinearTargetPower13.Location = new System.Drawing.Point(60, 413);
             this.tbPowerLinearTargetPower13.Name = "tbPowerLinearTargetPower13";
-            this.tbPowerLinearTargetPower13.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower13.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower13.TabIndex = 58;
             // 
             // tbPowerLinearSetPower13
             // 
-            this.tbPowerLinearSetPower13.Location = new System.Drawing.Point(195, 413);
+            this.tbPowerLinearSetPower13.Location = new System.Drawing.Point(160, 413);
             this.tbPowerLinearSetPower13.Name = "tbPowerLinearSetPower13";
-            this.tbPowerLinearSetPower13.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower13.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower13.TabIndex = 59;
             // 
             // tbQCWPowerLinearSetPower13
             // 
-            this.tbQCWPowerLinearSetPower13.Location = new System.Drawing.Point(325, 413);
+            this.tbQCWPowerLinearSetPower13.Location = new System.Drawing.Point(260, 413);
             this.tbQCWPowerLinearSetPower13.Name = "tbQCWPowerLinearSetPower13";
-            this.tbQCWPowerLinearSetPower13.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower13.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower13.TabIndex = 60;
             // 
             // lblPowerLinearPoint14
@@ -3888,23 +3888,23 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower14
             // 
-            this.tbPowerLinearTargetPower14.Location = new System.Drawing.Point(65, 439);
+            this.tbPowerLinearTargetPower14.Location = new System.Drawing.Point(60, 439);
             this.tbPowerLinearTargetPower14.Name = "tbPowerLinearTargetPower14";
-            this.tbPowerLinearTargetPower14.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower14.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower14.TabIndex = 62;
             // 
             // tbPowerLinearSetPower14
             // 
-            this.tbPowerLinearSetPower14.Location = new System.Drawing.Point(195, 439);
+            this.tbPowerLinearSetPower14.Location = new System.Drawing.Point(160, 439);
             this.tbPowerLinearSetPower14.Name = "tbPowerLinearSetPower14";
-            this.tbPowerLinearSetPower14.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower14.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower14.TabIndex = 63;
             // 
             // tbQCWPowerLinearSetPower14
             // 
-            this.tbQCWPowerLinearSetPower14.Location = new System.Drawing.Point(325, 439);
+            this.tbQCWPowerLinearSetPower14.Location = new System.Drawing.Point(260, 439);
             this.tbQCWPowerLinearSetPower14.Name = "tbQCWPowerLinearSetPower14";
-            this.tbQCWPowerLinearSetPower14.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower14.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower14.TabIndex = 64;
             // 
             // lblPowerLinearPoint15
@@ -3917,29 +3917,29 @@ namespace LCM800
             // 
             // tbPowerLinearTargetPower15
             // 
-            this.tbPowerLinearTargetPower15.Location = new System.Drawing.Point(65, 465);
+            this.tbPowerLinearTargetPower15.Location = new System.Drawing.Point(60, 465);
             this.tbPowerLinearTargetPower15.Name = "tbPowerLinearTargetPower15";
-            this.tbPowerLinearTargetPower15.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower15.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower15.TabIndex = 66;
             // 
             // tbPowerLinearSetPower15
             // 
-            this.tbPowerLinearSetPower15.Location = new System.Drawing.Point(195, 465);
+            this.tbPowerLinearSetPower15.Location = new System.Drawing.Point(160, 465);
             this.tbPowerLinearSetPower15.Name = "tbPowerLinearSetPower15";
-            this.tbPowerLinearSetPower15.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower15.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower15.TabIndex = 67;
             // 
             // tbQCWPowerLinearSetPower15
             // 
-            this.tbQCWPowerLinearSetPower15.Location = new System.Drawing.Point(325, 465);
+            this.tbQCWPowerLinearSetPower15.Location = new System.Drawing.Point(260, 465);
             this.tbQCWPowerLinearSetPower15.Name = "tbQCWPowerLinearSetPower15";
-            this.tbQCWPowerLinearSetPower15.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower15.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower15.TabIndex = 68;
             // 
             // lblPowerLinearTargetPowerTitle2
             // 
             this.lblPowerLinearTargetPowerTitle2.AutoSize = true;
-            this.lblPowerLinearTargetPowerTitle2.Location = new System.Drawing.Point(535, 52);
+            this.lblPowerLinearTargetPowerTitle2.Location = new System.Drawing.Point(440, 52);
             this.lblPowerLinearTargetPowerTitle2.Name = "lblPowerLinearTargetPowerTitle2";
             this.lblPowerLinearTargetPowerTitle2.TabIndex = 69;
             this.lblPowerLinearTargetPowerTitle2.Text = "目标值";
@@ -3947,7 +3947,7 @@ namespace LCM800
             // lblPowerLinearSetPowerTitle2
             // 
             this.lblPowerLinearSetPowerTitle2.AutoSize = true;
-            this.lblPowerLinearSetPowerTitle2.Location = new System.Drawing.Point(665, 52);
+            this.lblPowerLinearSetPowerTitle2.Location = new System.Drawing.Point(540, 52);
             this.lblPowerLinearSetPowerTitle2.Name = "lblPowerLinearSetPowerTitle2";
             this.lblPowerLinearSetPowerTitle2.TabIndex = 70;
             this.lblPowerLinearSetPowerTitle2.Text = "设定值";
@@ -3955,7 +3955,7 @@ namespace LCM800
             // lblQCWPowerLinearSetPowerTitle2
             // 
             this.lblQCWPowerLinearSetPowerTitle2.AutoSize = true;
-            this.lblQCWPowerLinearSetPowerTitle2.Location = new System.Drawing.Point(795, 52);
+            this.lblQCWPowerLinearSetPowerTitle2.Location = new System.Drawing.Point(640, 52);
             this.lblQCWPowerLinearSetPowerTitle2.Name = "lblQCWPowerLinearSetPowerTitle2";
             this.lblQCWPowerLinearSetPowerTitle2.TabIndex = 71;
             this.lblQCWPowerLinearSetPowerTitle2.Text = "QCW设定值";
@@ -3963,465 +3963,465 @@ namespace LCM800
             // lblPowerLinearPoint16
             // 
             this.lblPowerLinearPoint16.AutoSize = true;
-            this.lblPowerLinearPoint16.Location = new System.Drawing.Point(490, 79);
+            this.lblPowerLinearPoint16.Location = new System.Drawing.Point(400, 79);
             this.lblPowerLinearPoint16.Name = "lblPowerLinearPoint16";
             this.lblPowerLinearPoint16.TabIndex = 72;
             this.lblPowerLinearPoint16.Text = "16";
             // 
             // tbPowerLinearTargetPower16
             // 
-            this.tbPowerLinearTargetPower16.Location = new System.Drawing.Point(535, 75);
+            this.tbPowerLinearTargetPower16.Location = new System.Drawing.Point(440, 75);
             this.tbPowerLinearTargetPower16.Name = "tbPowerLinearTargetPower16";
-            this.tbPowerLinearTargetPower16.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower16.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower16.TabIndex = 73;
             // 
             // tbPowerLinearSetPower16
             // 
-            this.tbPowerLinearSetPower16.Location = new System.Drawing.Point(665, 75);
+            this.tbPowerLinearSetPower16.Location = new System.Drawing.Point(540, 75);
             this.tbPowerLinearSetPower16.Name = "tbPowerLinearSetPower16";
-            this.tbPowerLinearSetPower16.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower16.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower16.TabIndex = 74;
             // 
             // tbQCWPowerLinearSetPower16
             // 
-            this.tbQCWPowerLinearSetPower16.Location = new System.Drawing.Point(795, 75);
+            this.tbQCWPowerLinearSetPower16.Location = new System.Drawing.Point(640, 75);
             this.tbQCWPowerLinearSetPower16.Name = "tbQCWPowerLinearSetPower16";
-            this.tbQCWPowerLinearSetPower16.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower16.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower16.TabIndex = 75;
             // 
             // lblPowerLinearPoint17
             // 
             this.lblPowerLinearPoint17.AutoSize = true;
-            this.lblPowerLinearPoint17.Location = new System.Drawing.Point(490, 105);
+            this.lblPowerLinearPoint17.Location = new System.Drawing.Point(400, 105);
             this.lblPowerLinearPoint17.Name = "lblPowerLinearPoint17";
             this.lblPowerLinearPoint17.TabIndex = 76;
             this.lblPowerLinearPoint17.Text = "17";
             // 
             // tbPowerLinearTargetPower17
             // 
-            this.tbPowerLinearTargetPower17.Location = new System.Drawing.Point(535, 101);
+            this.tbPowerLinearTargetPower17.Location = new System.Drawing.Point(440, 101);
             this.tbPowerLinearTargetPower17.Name = "tbPowerLinearTargetPower17";
-            this.tbPowerLinearTargetPower17.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower17.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower17.TabIndex = 77;
             // 
             // tbPowerLinearSetPower17
             // 
-            this.tbPowerLinearSetPower17.Location = new System.Drawing.Point(665, 101);
+            this.tbPowerLinearSetPower17.Location = new System.Drawing.Point(540, 101);
             this.tbPowerLinearSetPower17.Name = "tbPowerLinearSetPower17";
-            this.tbPowerLinearSetPower17.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower17.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower17.TabIndex = 78;
             // 
             // tbQCWPowerLinearSetPower17
             // 
-            this.tbQCWPowerLinearSetPower17.Location = new System.Drawing.Point(795, 101);
+            this.tbQCWPowerLinearSetPower17.Location = new System.Drawing.Point(640, 101);
             this.tbQCWPowerLinearSetPower17.Name = "tbQCWPowerLinearSetPower17";
-            this.tbQCWPowerLinearSetPower17.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower17.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower17.TabIndex = 79;
             // 
             // lblPowerLinearPoint18
             // 
             this.lblPowerLinearPoint18.AutoSize = true;
-            this.lblPowerLinearPoint18.Location = new System.Drawing.Point(490, 131);
+            this.lblPowerLinearPoint18.Location = new System.Drawing.Point(400, 131);
             this.lblPowerLinearPoint18.Name = "lblPowerLinearPoint18";
             this.lblPowerLinearPoint18.TabIndex = 80;
             this.lblPowerLinearPoint18.Text = "18";
             // 
             // tbPowerLinearTargetPower18
             // 
-            this.tbPowerLinearTargetPower18.Location = new System.Drawing.Point(535, 127);
+            this.tbPowerLinearTargetPower18.Location = new System.Drawing.Point(440, 127);
             this.tbPowerLinearTargetPower18.Name = "tbPowerLinearTargetPower18";
-            this.tbPowerLinearTargetPower18.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower18.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower18.TabIndex = 81;
             // 
             // tbPowerLinearSetPower18
             // 
-            this.tbPowerLinearSetPower18.Location = new System.Drawing.Point(665, 127);
+            this.tbPowerLinearSetPower18.Location = new System.Drawing.Point(540, 127);
             this.tbPowerLinearSetPower18.Name = "tbPowerLinearSetPower18";
-            this.tbPowerLinearSetPower18.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower18.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower18.TabIndex = 82;
             // 
             // tbQCWPowerLinearSetPower18
             // 
-            this.tbQCWPowerLinearSetPower18.Location = new System.Drawing.Point(795, 127);
+            this.tbQCWPowerLinearSetPower18.Location = new System.Drawing.Point(640, 127);
             this.tbQCWPowerLinearSetPower18.Name = "tbQCWPowerLinearSetPower18";
-            this.tbQCWPowerLinearSetPower18.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower18.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower18.TabIndex = 83;
             // 
             // lblPowerLinearPoint19
             // 
             this.lblPowerLinearPoint19.AutoSize = true;
-            this.lblPowerLinearPoint19.Location = new System.Drawing.Point(490, 157);
+            this.lblPowerLinearPoint19.Location = new System.Drawing.Point(400, 157);
             this.lblPowerLinearPoint19.Name = "lblPowerLinearPoint19";
             this.lblPowerLinearPoint19.TabIndex = 84;
             this.lblPowerLinearPoint19.Text = "19";
             // 
             // tbPowerLinearTargetPower19
             // 
-            this.tbPowerLinearTargetPower19.Location = new System.Drawing.Point(535, 153);
+            this.tbPowerLinearTargetPower19.Location = new System.Drawing.Point(440, 153);
             this.tbPowerLinearTargetPower19.Name = "tbPowerLinearTargetPower19";
-            this.tbPowerLinearTargetPower19.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower19.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower19.TabIndex = 85;
             // 
             // tbPowerLinearSetPower19
             // 
-            this.tbPowerLinearSetPower19.Location = new System.Drawing.Point(665, 153);
+            this.tbPowerLinearSetPower19.Location = new System.Drawing.Point(540, 153);
             this.tbPowerLinearSetPower19.Name = "tbPowerLinearSetPower19";
-            this.tbPowerLinearSetPower19.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower19.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower19.TabIndex = 86;
             // 
             // tbQCWPowerLinearSetPower19
             // 
-            this.tbQCWPowerLinearSetPower19.Location = new System.Drawing.Point(795, 153);
+            this.tbQCWPowerLinearSetPower19.Location = new System.Drawing.Point(640, 153);
             this.tbQCWPowerLinearSetPower19.Name = "tbQCWPowerLinearSetPower19";
-            this.tbQCWPowerLinearSetPower19.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower19.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower19.TabIndex = 87;
             // 
             // lblPowerLinearPoint20
             // 
             this.lblPowerLinearPoint20.AutoSize = true;
-            this.lblPowerLinearPoint20.Location = new System.Drawing.Point(490, 183);
+            this.lblPowerLinearPoint20.Location = new System.Drawing.Point(400, 183);
             this.lblPowerLinearPoint20.Name = "lblPowerLinearPoint20";
             this.lblPowerLinearPoint20.TabIndex = 88;
             this.lblPowerLinearPoint20.Text = "20";
             // 
             // tbPowerLinearTargetPower20
             // 
-            this.tbPowerLinearTargetPower20.Location = new System.Drawing.Point(535, 179);
+            this.tbPowerLinearTargetPower20.Location = new System.Drawing.Point(440, 179);
             this.tbPowerLinearTargetPower20.Name = "tbPowerLinearTargetPower20";
-            this.tbPowerLinearTargetPower20.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower20.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower20.TabIndex = 89;
             // 
             // tbPowerLinearSetPower20
             // 
-            this.tbPowerLinearSetPower20.Location = new System.Drawing.Point(665, 179);
+            this.tbPowerLinearSetPower20.Location = new System.Drawing.Point(540, 179);
             this.tbPowerLinearSetPower20.Name = "tbPowerLinearSetPower20";
-            this.tbPowerLinearSetPower20.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower20.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower20.TabIndex = 90;
             // 
             // tbQCWPowerLinearSetPower20
             // 
-            this.tbQCWPowerLinearSetPower20.Location = new System.Drawing.Point(795, 179);
+            this.tbQCWPowerLinearSetPower20.Location = new System.Drawing.Point(640, 179);
             this.tbQCWPowerLinearSetPower20.Name = "tbQCWPowerLinearSetPower20";
-            this.tbQCWPowerLinearSetPower20.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower20.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower20.TabIndex = 91;
             // 
             // lblPowerLinearPoint21
             // 
             this.lblPowerLinearPoint21.AutoSize = true;
-            this.lblPowerLinearPoint21.Location = new System.Drawing.Point(490, 209);
+            this.lblPowerLinearPoint21.Location = new System.Drawing.Point(400, 209);
             this.lblPowerLinearPoint21.Name = "lblPowerLinearPoint21";
             this.lblPowerLinearPoint21.TabIndex = 92;
             this.lblPowerLinearPoint21.Text = "21";
             // 
             // tbPowerLinearTargetPower21
             // 
-            this.tbPowerLinearTargetPower21.Location = new System.Drawing.Point(535, 205);
+            this.tbPowerLinearTargetPower21.Location = new System.Drawing.Point(440, 205);
             this.tbPowerLinearTargetPower21.Name = "tbPowerLinearTargetPower21";
-            this.tbPowerLinearTargetPower21.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower21.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower21.TabIndex = 93;
             // 
             // tbPowerLinearSetPower21
             // 
-            this.tbPowerLinearSetPower21.Location = new System.Drawing.Point(665, 205);
+            this.tbPowerLinearSetPower21.Location = new System.Drawing.Point(540, 205);
             this.tbPowerLinearSetPower21.Name = "tbPowerLinearSetPower21";
-            this.tbPowerLinearSetPower21.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower21.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower21.TabIndex = 94;
             // 
             // tbQCWPowerLinearSetPower21
             // 
-            this.tbQCWPowerLinearSetPower21.Location = new System.Drawing.Point(795, 205);
+            this.tbQCWPowerLinearSetPower21.Location = new System.Drawing.Point(640, 205);
             this.tbQCWPowerLinearSetPower21.Name = "tbQCWPowerLinearSetPower21";
-            this.tbQCWPowerLinearSetPower21.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower21.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower21.TabIndex = 95;
             // 
             // lblPowerLinearPoint22
             // 
             this.lblPowerLinearPoint22.AutoSize = true;
-            this.lblPowerLinearPoint22.Location = new System.Drawing.Point(490, 235);
+            this.lblPowerLinearPoint22.Location = new System.Drawing.Point(400, 235);
             this.lblPowerLinearPoint22.Name = "lblPowerLinearPoint22";
             this.lblPowerLinearPoint22.TabIndex = 96;
             this.lblPowerLinearPoint22.Text = "22";
             // 
             // tbPowerLinearTargetPower22
             // 
-            this.tbPowerLinearTargetPower22.Location = new System.Drawing.Point(535, 231);
+            this.tbPowerLinearTargetPower22.Location = new System.Drawing.Point(440, 231);
             this.tbPowerLinearTargetPower22.Name = "tbPowerLinearTargetPower22";
-            this.tbPowerLinearTargetPower22.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower22.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower22.TabIndex = 97;
             // 
             // tbPowerLinearSetPower22
             // 
-            this.tbPowerLinearSetPower22.Location = new System.Drawing.Point(665, 231);
+            this.tbPowerLinearSetPower22.Location = new System.Drawing.Point(540, 231);
             this.tbPowerLinearSetPower22.Name = "tbPowerLinearSetPower22";
-            this.tbPowerLinearSetPower22.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower22.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower22.TabIndex = 98;
             // 
             // tbQCWPowerLinearSetPower22
             // 
-            this.tbQCWPowerLinearSetPower22.Location = new System.Drawing.Point(795, 231);
+            this.tbQCWPowerLinearSetPower22.Location = new System.Drawing.Point(640, 231);
             this.tbQCWPowerLinearSetPower22.Name = "tbQCWPowerLinearSetPower22";
-            this.tbQCWPowerLinearSetPower22.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower22.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower22.TabIndex = 99;
             // 
             // lblPowerLinearPoint23
             // 
             this.lblPowerLinearPoint23.AutoSize = true;
-            this.lblPowerLinearPoint23.Location = new System.Drawing.Point(490, 261);
+            this.lblPowerLinearPoint23.Location = new System.Drawing.Point(400, 261);
             this.lblPowerLinearPoint23.Name = "lblPowerLinearPoint23";
             this.lblPowerLinearPoint23.TabIndex = 100;
             this.lblPowerLinearPoint23.Text = "23";
             // 
             // tbPowerLinearTargetPower23
             // 
-            this.tbPowerLinearTargetPower23.Location = new System.Drawing.Point(535, 257);
+            this.tbPowerLinearTargetPower23.Location = new System.Drawing.Point(440, 257);
             this.tbPowerLinearTargetPower23.Name = "tbPowerLinearTargetPower23";
-            this.tbPowerLinearTargetPower23.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower23.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower23.TabIndex = 101;
             // 
             // tbPowerLinearSetPower23
             // 
-            this.tbPowerLinearSetPower23.Location = new System.Drawing.Point(665, 257);
+            this.tbPowerLinearSetPower23.Location = new System.Drawing.Point(540, 257);
             this.tbPowerLinearSetPower23.Name = "tbPowerLinearSetPower23";
-            this.tbPowerLinearSetPower23.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower23.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower23.TabIndex = 102;
             // 
             // tbQCWPowerLinearSetPower23
             // 
-            this.tbQCWPowerLinearSetPower23.Location = new System.Drawing.Point(795, 257);
+            this.tbQCWPowerLinearSetPower23.Location = new System.Drawing.Point(640, 257);
             this.tbQCWPowerLinearSetPower23.Name = "tbQCWPowerLinearSetPower23";
-            this.tbQCWPowerLinearSetPower23.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower23.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower23.TabIndex = 103;
             // 
             // lblPowerLinearPoint24
             // 
             this.lblPowerLinearPoint24.AutoSize = true;
-            this.lblPowerLinearPoint24.Location = new System.Drawing.Point(490, 287);
+            this.lblPowerLinearPoint24.Location = new System.Drawing.Point(400, 287);
             this.lblPowerLinearPoint24.Name = "lblPowerLinearPoint24";
             this.lblPowerLinearPoint24.TabIndex = 104;
             this.lblPowerLinearPoint24.Text = "24";
             // 
             // tbPowerLinearTargetPower24
             // 
-            this.tbPowerLinearTargetPower24.Location = new System.Drawing.Point(535, 283);
+            this.tbPowerLinearTargetPower24.Location = new System.Drawing.Point(440, 283);
             this.tbPowerLinearTargetPower24.Name = "tbPowerLinearTargetPower24";
-            this.tbPowerLinearTargetPower24.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower24.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower24.TabIndex = 105;
             // 
             // tbPowerLinearSetPower24
             // 
-            this.tbPowerLinearSetPower24.Location = new System.Drawing.Point(665, 283);
+            this.tbPowerLinearSetPower24.Location = new System.Drawing.Point(540, 283);
             this.tbPowerLinearSetPower24.Name = "tbPowerLinearSetPower24";
-            this.tbPowerLinearSetPower24.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower24.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower24.TabIndex = 106;
             // 
             // tbQCWPowerLinearSetPower24
             // 
-            this.tbQCWPowerLinearSetPower24.Location = new System.Drawing.Point(795, 283);
+            this.tbQCWPowerLinearSetPower24.Location = new System.Drawing.Point(640, 283);
             this.tbQCWPowerLinearSetPower24.Name = "tbQCWPowerLinearSetPower24";
-            this.tbQCWPowerLinearSetPower24.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower24.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower24.TabIndex = 107;
             // 
             // lblPowerLinearPoint25
             // 
             this.lblPowerLinearPoint25.AutoSize = true;
-            this.lblPowerLinearPoint25.Location = new System.Drawing.Point(490, 313);
+            this.lblPowerLinearPoint25.Location = new System.Drawing.Point(400, 313);
             this.lblPowerLinearPoint25.Name = "lblPowerLinearPoint25";
             this.lblPowerLinearPoint25.TabIndex = 108;
             this.lblPowerLinearPoint25.Text = "25";
             // 
             // tbPowerLinearTargetPower25
             // 
-            this.tbPowerLinearTargetPower25.Location = new System.Drawing.Point(535, 309);
+            this.tbPowerLinearTargetPower25.Location = new System.Drawing.Point(440, 309);
             this.tbPowerLinearTargetPower25.Name = "tbPowerLinearTargetPower25";
-            this.tbPowerLinearTargetPower25.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower25.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower25.TabIndex = 109;
             // 
             // tbPowerLinearSetPower25
             // 
-            this.tbPowerLinearSetPower25.Location = new System.Drawing.Point(665, 309);
+            this.tbPowerLinearSetPower25.Location = new System.Drawing.Point(540, 309);
             this.tbPowerLinearSetPower25.Name = "tbPowerLinearSetPower25";
-            this.tbPowerLinearSetPower25.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower25.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower25.TabIndex = 110;
             // 
             // tbQCWPowerLinearSetPower25
             // 
-            this.tbQCWPowerLinearSetPower25.Location = new System.Drawing.Point(795, 309);
+            this.tbQCWPowerLinearSetPower25.Location = new System.Drawing.Point(640, 309);
             this.tbQCWPowerLinearSetPower25.Name = "tbQCWPowerLinearSetPower25";
-            this.tbQCWPowerLinearSetPower25.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower25.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower25.TabIndex = 111;
             // 
             // lblPowerLinearPoint26
             // 
             this.lblPowerLinearPoint26.AutoSize = true;
-            this.lblPowerLinearPoint26.Location = new System.Drawing.Point(490, 339);
+            this.lblPowerLinearPoint26.Location = new System.Drawing.Point(400, 339);
             this.lblPowerLinearPoint26.Name = "lblPowerLinearPoint26";
             this.lblPowerLinearPoint26.TabIndex = 112;
             this.lblPowerLinearPoint26.Text = "26";
             // 
             // tbPowerLinearTargetPower26
             // 
-            this.tbPowerLinearTargetPower26.Location = new System.Drawing.Point(535, 335);
+            this.tbPowerLinearTargetPower26.Location = new System.Drawing.Point(440, 335);
             this.tbPowerLinearTargetPower26.Name = "tbPowerLinearTargetPower26";
-            this.tbPowerLinearTargetPower26.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower26.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower26.TabIndex = 113;
             // 
             // tbPowerLinearSetPower26
             // 
-            this.tbPowerLinearSetPower26.Location = new System.Drawing.Point(665, 335);
+            this.tbPowerLinearSetPower26.Location = new System.Drawing.Point(540, 335);
             this.tbPowerLinearSetPower26.Name = "tbPowerLinearSetPower26";
-            this.tbPowerLinearSetPower26.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower26.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower26.TabIndex = 114;
             // 
             // tbQCWPowerLinearSetPower26
             // 
-            this.tbQCWPowerLinearSetPower26.Location = new System.Drawing.Point(795, 335);
+            this.tbQCWPowerLinearSetPower26.Location = new System.Drawing.Point(640, 335);
             this.tbQCWPowerLinearSetPower26.Name = "tbQCWPowerLinearSetPower26";
-            this.tbQCWPowerLinearSetPower26.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower26.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower26.TabIndex = 115;
             // 
             // lblPowerLinearPoint27
             // 
             this.lblPowerLinearPoint27.AutoSize = true;
-            this.lblPowerLinearPoint27.Location = new System.Drawing.Point(490, 365);
+            this.lblPowerLinearPoint27.Location = new System.Drawing.Point(400, 365);
             this.lblPowerLinearPoint27.Name = "lblPowerLinearPoint27";
             this.lblPowerLinearPoint27.TabIndex = 116;
             this.lblPowerLinearPoint27.Text = "27";
             // 
             // tbPowerLinearTargetPower27
             // 
-            this.tbPowerLinearTargetPower27.Location = new System.Drawing.Point(535, 361);
+            this.tbPowerLinearTargetPower27.Location = new System.Drawing.Point(440, 361);
             this.tbPowerLinearTargetPower27.Name = "tbPowerLinearTargetPower27";
-            this.tbPowerLinearTargetPower27.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower27.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower27.TabIndex = 117;
             // 
             // tbPowerLinearSetPower27
             // 
-            this.tbPowerLinearSetPower27.Location = new System.Drawing.Point(665, 361);
+            this.tbPowerLinearSetPower27.Location = new System.Drawing.Point(540, 361);
             this.tbPowerLinearSetPower27.Name = "tbPowerLinearSetPower27";
-            this.tbPowerLinearSetPower27.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower27.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower27.TabIndex = 118;
             // 
             // tbQCWPowerLinearSetPower27
             // 
-            this.tbQCWPowerLinearSetPower27.Location = new System.Drawing.Point(795, 361);
+            this.tbQCWPowerLinearSetPower27.Location = new System.Drawing.Point(640, 361);
             this.tbQCWPowerLinearSetPower27.Name = "tbQCWPowerLinearSetPower27";
-            this.tbQCWPowerLinearSetPower27.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower27.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower27.TabIndex = 119;
             // 
             // lblPowerLinearPoint28
             // 
             this.lblPowerLinearPoint28.AutoSize = true;
-            this.lblPowerLinearPoint28.Location = new System.Drawing.Point(490, 391);
+            this.lblPowerLinearPoint28.Location = new System.Drawing.Point(400, 391);
             this.lblPowerLinearPoint28.Name = "lblPowerLinearPoint28";
             this.lblPowerLinearPoint28.TabIndex = 120;
             this.lblPowerLinearPoint28.Text = "28";
             // 
             // tbPowerLinearTargetPower28
             // 
-            this.tbPowerLinearTargetPower28.Location = new System.Drawing.Point(535, 387);
+            this.tbPowerLinearTargetPower28.Location = new System.Drawing.Point(440, 387);
             this.tbPowerLinearTargetPower28.Name = "tbPowerLinearTargetPower28";
-            this.tbPowerLinearTargetPower28.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower28.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower28.TabIndex = 121;
             // 
             // tbPowerLinearSetPower28
             // 
-            this.tbPowerLinearSetPower28.Location = new System.Drawing.Point(665, 387);
+            this.tbPowerLinearSetPower28.Location = new System.Drawing.Point(540, 387);
             this.tbPowerLinearSetPower28.Name = "tbPowerLinearSetPower28";
-            this.tbPowerLinearSetPower28.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower28.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower28.TabIndex = 122;
             // 
             // tbQCWPowerLinearSetPower28
             // 
-            this.tbQCWPowerLinearSetPower28.Location = new System.Drawing.Point(795, 387);
+            this.tbQCWPowerLinearSetPower28.Location = new System.Drawing.Point(640, 387);
             this.tbQCWPowerLinearSetPower28.Name = "tbQCWPowerLinearSetPower28";
-            this.tbQCWPowerLinearSetPower28.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower28.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower28.TabIndex = 123;
             // 
             // lblPowerLinearPoint29
             // 
             this.lblPowerLinearPoint29.AutoSize = true;
-            this.lblPowerLinearPoint29.Location = new System.Drawing.Point(490, 417);
+            this.lblPowerLinearPoint29.Location = new System.Drawing.Point(400, 417);
             this.lblPowerLinearPoint29.Name = "lblPowerLinearPoint29";
             this.lblPowerLinearPoint29.TabIndex = 124;
             this.lblPowerLinearPoint29.Text = "29";
             // 
             // tbPowerLinearTargetPower29
             // 
-            this.tbPowerLinearTargetPower29.Location = new System.Drawing.Point(535, 413);
+            this.tbPowerLinearTargetPower29.Location = new System.Drawing.Point(440, 413);
             this.tbPowerLinearTargetPower29.Name = "tbPowerLinearTargetPower29";
-            this.tbPowerLinearTargetPower29.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower29.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower29.TabIndex = 125;
             // 
             // tbPowerLinearSetPower29
             // 
-            this.tbPowerLinearSetPower29.Location = new System.Drawing.Point(665, 413);
+            this.tbPowerLinearSetPower29.Location = new System.Drawing.Point(540, 413);
             this.tbPowerLinearSetPower29.Name = "tbPowerLinearSetPower29";
-            this.tbPowerLinearSetPower29.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower29.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower29.TabIndex = 126;
             // 
             // tbQCWPowerLinearSetPower29
             // 
-            this.tbQCWPowerLinearSetPower29.Location = new System.Drawing.Point(795, 413);
+            this.tbQCWPowerLinearSetPower29.Location = new System.Drawing.Point(640, 413);
             this.tbQCWPowerLinearSetPower29.Name = "tbQCWPowerLinearSetPower29";
-            this.tbQCWPowerLinearSetPower29.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower29.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower29.TabIndex = 127;
             // 
             // lblPowerLinearPoint30
             // 
             this.lblPowerLinearPoint30.AutoSize = true;
-            this.lblPowerLinearPoint30.Location = new System.Drawing.Point(490, 443);
+            this.lblPowerLinearPoint30.Location = new System.Drawing.Point(400, 443);
             this.lblPowerLinearPoint30.Name = "lblPowerLinearPoint30";
             this.lblPowerLinearPoint30.TabIndex = 128;
             this.lblPowerLinearPoint30.Text = "30";
             // 
             // tbPowerLinearTargetPower30
             // 
-            this.tbPowerLinearTargetPower30.Location = new System.Drawing.Point(535, 439);
+            this.tbPowerLinearTargetPower30.Location = new System.Drawing.Point(440, 439);
             this.tbPowerLinearTargetPower30.Name = "tbPowerLinearTargetPower30";
-            this.tbPowerLinearTargetPower30.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower30.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower30.TabIndex = 129;
             // 
             // tbPowerLinearSetPower30
             // 
-            this.tbPowerLinearSetPower30.Location = new System.Drawing.Point(665, 439);
+            this.tbPowerLinearSetPower30.Location = new System.Drawing.Point(540, 439);
             this.tbPowerLinearSetPower30.Name = "tbPowerLinearSetPower30";
-            this.tbPowerLinearSetPower30.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower30.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower30.TabIndex = 130;
             // 
             // tbQCWPowerLinearSetPower30
             // 
-            this.tbQCWPowerLinearSetPower30.Location = new System.Drawing.Point(795, 439);
+            this.tbQCWPowerLinearSetPower30.Location = new System.Drawing.Point(640, 439);
             this.tbQCWPowerLinearSetPower30.Name = "tbQCWPowerLinearSetPower30";
-            this.tbQCWPowerLinearSetPower30.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower30.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower30.TabIndex = 131;
             // 
             // lblPowerLinearPoint31
             // 
             this.lblPowerLinearPoint31.AutoSize = true;
-            this.lblPowerLinearPoint31.Location = new System.Drawing.Point(490, 469);
+            this.lblPowerLinearPoint31.Location = new System.Drawing.Point(400, 469);
             this.lblPowerLinearPoint31.Name = "lblPowerLinearPoint31";
             this.lblPowerLinearPoint31.TabIndex = 132;
             this.lblPowerLinearPoint31.Text = "31";
             // 
             // tbPowerLinearTargetPower31
             // 
-            this.tbPowerLinearTargetPower31.Location = new System.Drawing.Point(535, 465);
+            this.tbPowerLinearTargetPower31.Location = new System.Drawing.Point(440, 465);
             this.tbPowerLinearTargetPower31.Name = "tbPowerLinearTargetPower31";
-            this.tbPowerLinearTargetPower31.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearTargetPower31.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearTargetPower31.TabIndex = 133;
             // 
             // tbPowerLinearSetPower31
             // 
-            this.tbPowerLinearSetPower31.Location = new System.Drawing.Point(665, 465);
+            this.tbPowerLinearSetPower31.Location = new System.Drawing.Point(540, 465);
             this.tbPowerLinearSetPower31.Name = "tbPowerLinearSetPower31";
-            this.tbPowerLinearSetPower31.Size = new System.Drawing.Size(120, 21);
+            this.tbPowerLinearSetPower31.Size = new System.Drawing.Size(90, 21);
             this.tbPowerLinearSetPower31.TabIndex = 134;
             // 
             // tbQCWPowerLinearSetPower31
             // 
-            this.tbQCWPowerLinearSetPower31.Location = new System.Drawing.Point(795, 465);
+            this.tbQCWPowerLinearSetPower31.Location = new System.Drawing.Point(640, 465);
             this.tbQCWPowerLinearSetPower31.Name = "tbQCWPowerLinearSetPower31";
-            this.tbQCWPowerLinearSetPower31.Size = new System.Drawing.Size(120, 21);
+            this.tbQCWPowerLinearSetPower31.Size = new System.Drawing.Size(90, 21);
             this.tbQCWPowerLinearSetPower31.TabIndex = 135;
             // 
             // btnSetPowerLinearPara

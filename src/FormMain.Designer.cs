@@ -162,7 +162,7 @@ namespace LCM800
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1184, 761);
+            this.ClientSize = new System.Drawing.Size(1000, 660);
             this.Controls.Add(this.splitMain);
             this.Controls.Add(this.pnlTop);
             this.Controls.Add(this.ssMain);
@@ -188,9 +188,9 @@ namespace LCM800
         private System.Windows.Forms.Panel pnlTop;
         private System.Windows.Forms.Button btnUser;
         private System.Windows.Forms.SplitContainer splitMain;
-        private System.Windows.Forms.TreeView tvModule;
+        internal System.Windows.Forms.TreeView tvModule;
         private System.Windows.Forms.ImageList imgModuleState;
-        private System.Windows.Forms.Panel pnlView;
+        internal System.Windows.Forms.Panel pnlView;
         private System.Windows.Forms.StatusStrip ssMain;
         private System.Windows.Forms.ToolStripStatusLabel tsslCommState;
         private System.Windows.Forms.ToolStripStatusLabel tsslLaserIP;
