@@ -35,6 +35,7 @@ namespace LCM800
         public CtrMasterControl()
         {
             InitializeComponent();
+            InitPowerCalibrate();
             LoadLanguage();
         }
 

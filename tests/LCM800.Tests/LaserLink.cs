@@ -29,8 +29,8 @@ namespace LCM800.Tests
             formMain = new FormMain();
             clsMainControl.formMain = formMain;
             clsMainControl.bALDETORUserSystem = false;
-            formMain.StartComm();
-            clsMainControl.LoadLanguage();
+            // Load starts the link, the pollers and the languages
+            formMain.Show();
             Assert.True(WaitFor(() => clsMainControl.bCommState), "no link to the laser stand-in");
         }
 

@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static LCM800.Tests.ModalAnswer;
+
+namespace LCM800.Tests
+{
+    [Collection("laser")]
+    public class MasterViewTests
+    {
+        private readonly LaserLink link;
+        private readonly CtrMasterControl ctr;
+
+        public MasterViewTests(LaserLink link)
+        {
+            this.link = link;
+            link.formMain.ShowModuleView(MODULE_ID.MasterControl);
+            ctr = clsMainControl.ctrMasterControl;
+            link.laser.WritePermission = true;
+        }
+
+        /// <summary>Presses Set, confirms the detail dialog and returns its result text.</summary>
+        private string SetAndConfirm(string sHandler)
+        {
+            string sResult = null;
+            int iRows = 0;
+            using (ModalAnswer modal = new ModalAnswer(f =>
+            {
+                iRows = Find<ListView>(f, "lvSetParaDetail").Items.Count;
+                Click(f, "btnConfirm");
+                sResult = Find<Label>(f, "lblResult").Text;
+            }))
+            {
+                Invoke(ctr, sHandler, null, EventArgs.Empty);
+            }
+            Assert.Equal(1, iRows);
+            return sResult;
+        }
+
+        /// <summary>Shows a tab of the view, as the user does before pressing its buttons.</summary>
+        private void SelectTab(string sTabItem)
+        {
+            DevComponents.DotNetBar.TabControl tab = Find<DevComponents.DotNetBar.TabControl>(ctr, "tabCtrMaster");
+            tab.SelectedTab = (DevComponents.DotNetBar.TabItem)typeof(CtrMasterControl)
+                .GetField(sTabItem, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ctr);
+        }
+
+        [Fact]
+        public void ReadParaShowsTheLaserValues()
+        {
+            link.laser.SetValue(62, 262147, 123456789);
+            using (ModalAnswer modal = new ModalAnswer())
+            {
+                Invoke(ctr, "btnReadPara_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess) }, modal.listMessage);
+            }
+            Assert.Equal("123456789", Find<TextBox>(ctr, "tbLaserSN").Text);
+        }
+
+        [Fact]
+        public void SetParaWritesOnlyTheChangedValueAfterConfirming()
+        {
+            link.laser.SetValue(62, 262147, 111111111);
+            SelectTab("tabItemPara");
+            ctr.ReadPara(false);
+            Find<TextBox>(ctr, "tbLaserSN").Text = "222222222";
+
+            Assert.Equal(clsMainControl.GetLang(LANG_NAME.Main_Msg_SetSuccess), SetAndConfirm("btnSetPara_Click"));
+            Assert.Equal(222222222, link.laser.GetValue(62, 262147));
+            Assert.Equal("222222222", Find<TextBox>(ctr, "tbLaserSN").Text);
+        }
+
+        [Fact]
+        public void SetWithoutPermissionIsRefusedAndSaysSo()
+        {
+            link.laser.SetValue(62, 393226, 1.5);
+            SelectTab("tabItemWater");
+            ctr.ReadWaterPara(false);
+            Find<TextBox>(ctr, "tbLaserWaterFlowCorrection1").Text = "2.5";
+            link.laser.WritePermission = false;
+            try
+            {
+                Assert.Equal("没有设置参数的权限", SetAndConfirm("btnSetWaterPara_Click"));
+            }
+            finally
+            {
+                link.laser.WritePermission = true;
+            }
+            Assert.Equal(1.5, link.laser.GetValue(62, 393226));
+        }
+
+        [Fact]
+        public void CalibrationGridIsFilledAndAPointIsSetThroughTheDetailDialog()
+        {
+            DataGridView dgv = Find<DataGridView>(ctr, "dgvPowerCalibrate");
+            Assert.Equal(31, dgv.Rows.Count);
+            link.laser.SetValue(62, 0x60009, 100);
+            Invoke(ctr, "ReadAllPowerCorrection", false);
+            Assert.Equal(100f, (float)dgv.Rows[0].Cells[3].Value);
+
+            dgv.Rows[0].Cells[3].Value = 120f;
+            SetAndConfirm("btnSetPowerDisplayPara_Click");
+            Assert.Equal(120, link.laser.GetValue(62, 0x60009));
+        }
+
+        [Fact]
+        public void CalibrationCellCheckRefusesBadInput()
+        {
+            Func<int, string, bool> validate = (iColumn, sValue) =>
+            {
+                DataGridViewCellValidatingEventArgs e = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(
+                    typeof(DataGridViewCellValidatingEventArgs), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+                    null, new object[] { iColumn, 0, sValue }, null);
+                Invoke(ctr, "dgvPowerCalibrate_CellValidating", null, e);
+                return e.Cancel;
+            };
+            using (ModalAnswer modal = new ModalAnswer())
+            {
+                Assert.True(validate(1, "1.5"));
+                Assert.True(validate(2, "-1"));
+                Assert.False(validate(2, "2.5"));
+                Assert.Equal(new[] { "请输入整数", "请输入整数或小数" }, modal.listMessage);
+            }
+        }
+    }
+}
