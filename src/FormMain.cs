@@ -38,7 +38,8 @@ namespace LCM800
             clsMainControl.InitParaDictionary();
             clsMainControl.InitBitParaDictionary();
             clsMainControl.InitProgramList();
-            clsMainControl.listAldetorUserInfo = clsMainControl.xmlALDETORUserInfo.GetAllUserInfo();
+            //用户列表：GetAllUserInfo 把用户加入 clsMainControl.listAldetorUserInfo
+            clsMainControl.xmlALDETORUserInfo.GetAllUserInfo();
         }
 
         /// <summary>

@@ -71,9 +71,9 @@ namespace LCM800
                     lblLaserCode.Visible = true;
                     lblLaserCode.Text = "-";
                     string sSend = clsMainControl.GetSendComm((ushort)clsMainControl.GetCommAddress(MSG_TYPE.PARA), 65, null, 0);
-                    clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sSend));
                     clsMainControl.bRecReadLaserCode = false;
                     clsMainControl.sLaserCode = "-";
+                    clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sSend));
                     for (int i = 0; i < 100; i++)
                     {
                         if (clsMainControl.bRecReadLaserCode)

@@ -14,7 +14,8 @@ namespace LCM800.Tests
     {
         private readonly Timer tmrAnswer = new Timer();
         private readonly HashSet<Form> handled = new HashSet<Form>();
-        private readonly Action<Form> answer;
+        /// <summary>What is done with a dialog before it is closed.</summary>
+        public Action<Form> answer;
         public readonly List<string> listMessage = new List<string>();
 
         public ModalAnswer(Action<Form> answer = null)
@@ -42,16 +43,28 @@ namespace LCM800.Tests
                     // posted, so that the timer goes on answering what the action opens
                     f.BeginInvoke((Action)(() =>
                     {
-                        answer?.Invoke(f);
-                        f.Close();
+                        try
+                        {
+                            answer?.Invoke(f);
+                        }
+                        finally
+                        {
+                            f.Close();
+                        }
                     }));
                 }
             }
         }
 
-        public static void Click(Control parent, string sName)
+        /// <summary>Runs a button's click handler on its form (shown or not).</summary>
+        public static void Click(Control form, string sButton)
         {
-            ((Button)parent.Controls.Find(sName, true)[0]).PerformClick();
+            Invoke(form, sButton + "_Click", null, EventArgs.Empty);
+        }
+
+        public static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         public static T Find<T>(Control parent, string sName) where T : Control
