@@ -75,12 +75,13 @@ namespace LCM800
 
         private void FormMain_Load(object sender, EventArgs e)
         {
+            StartComm();
+            clsMainControl.LoadLanguage();
+            //登录在通讯启动之后：管理员密码由激光器校验
             if (clsMainControl.bALDETORUserSystem)
             {
                 ShowUserForm();
             }
-            StartComm();
-            clsMainControl.LoadLanguage();
             tmrRefresh.Start();
         }
 
