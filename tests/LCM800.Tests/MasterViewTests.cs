@@ -104,6 +104,28 @@ namespace LCM800.Tests
             Assert.Equal(120, link.laser.GetValue(62, 0x60009));
         }
 
+        [Theory]
+        [InlineData(0, 7, 0)]
+        [InlineData(1, 393241, 11)]
+        [InlineData(2, 393241, 32)]
+        public void PowerLinearIsSetInEachMode(int iMode, int iSetPowerAddress, int iPointCount)
+        {
+            SelectTab("tabItemPowerLinear");
+            Find<ComboBox>(ctr, "cbxPowerLinearMode").SelectedIndex = iMode;
+            TextBox tbSetPower = Find<TextBox>(ctr, "tbPowerLinearSetPower0");
+            tbSetPower.Text = (100 + iMode).ToString();
+            using (ModalAnswer modal = new ModalAnswer(f => Click(f, "btnConfirm")))
+            {
+                Invoke(ctr, "btnSetPowerLinearPara_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(100 + iMode, link.laser.GetValue(62, iSetPowerAddress));
+            if (iPointCount > 0)
+            {
+                // the OTUT-AOM and 32-point modes also write their point count
+                Assert.Equal(iPointCount, link.laser.GetValue(62, 262421));
+            }
+        }
+
         [Fact]
         public void CalibrationCellCheckRefusesBadInput()
         {
