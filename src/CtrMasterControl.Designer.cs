@@ -5,12 +5,6 @@ namespace LCM800
         // "components" is declared in CtrMasterControl.cs.
 
         /// <summary>
-        /// Bit index used by tmr_ShowState_Tick for pbWarning and pbAlarmAveragePowerHigh: bit 31 of
-        /// their status words (the same 31 that sizes the display-power calibration table).
-        /// </summary>
-        private const int CalibrationCount = 31;
-
-        /// <summary>
         /// 清理所有正在使用的资源。
         /// </summary>
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>

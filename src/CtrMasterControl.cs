@@ -18,6 +18,10 @@ namespace LCM800
         /// Constructed with 31; nothing else in this file reads this field.
         /// </summary>
         Calibrate PowerCalibrate = new Calibrate(31);
+        /// <summary>
+        /// 校正点数；tmr_ShowState_Tick 也用作 pbWarning 和 pbAlarmAveragePowerHigh 的位号（第31位）
+        /// </summary>
+        private const int CalibrationCount = 31;
         string sFtpDownloadFileDir = Application.StartupPath + "\\TempFile_LCM800\\";
         string sLaserParaDir = Application.StartupPath + "\\Parameter_LCM800\\";
         NetworkCredential credentials = new NetworkCredential(clsMainControl.sFtpUserName, clsMainControl.sFtpPassword);
