@@ -336,7 +336,7 @@ namespace LCM800
                 //双击【功率监控信号】的单元格时
                 if (tbPowerMonitorVoltage.Text.Trim() != "" && tbPowerMonitorVoltage.Text.Trim() != "-")
                 {
-                    gridCell.Value = tbPowerMonitorVoltage.Text.Trim();
+                    gridCell.Value = Convert.ToSingle(tbPowerMonitorVoltage.Text.Trim());
                     // The yellow background marks the cell as filled from the live reading.
                     gridCell.Style.BackColor = Color.Yellow;
                 }

@@ -102,6 +102,12 @@ namespace LCM800.Tests
             dgv.Rows[0].Cells[3].Value = 120f;
             SetAndConfirm("btnSetPowerDisplayPara_Click");
             Assert.Equal(120, link.laser.GetValue(62, 0x60009));
+
+            // a double-click on a voltage cell takes the 功率监控[V] reading
+            Find<TextBox>(ctr, "tbPowerMonitorVoltage").Text = "2.5";
+            Invoke(ctr, "dgvPowerCalibrate_CellMouseDoubleClick", null,
+                new DataGridViewCellMouseEventArgs(2, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+            Assert.Equal(2.5f, ((CalibratePoint)dgv.Rows[1].DataBoundItem).MeterVoltageValue);
         }
 
         [Theory]
