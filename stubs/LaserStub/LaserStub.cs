@@ -1024,28 +1024,17 @@ namespace LaserStub
         }
 
         /// <summary>
-        /// 0x37: 8 bytes = the new password; 16 bytes = the old one then the new one (refused with
-        /// 0x55 if the old one is wrong). Any other length is refused.
+        /// 0x37: 1 to 8 bytes = the new password, which 0x36 then compares with. Any other length
+        /// is refused.
         /// </summary>
         private byte[] HandleSetPassword(byte[] p, out string summary)
         {
             lock (sync)
             {
-                if (p.Length == 8)
+                if (p.Length >= 1 && p.Length <= 8)
                 {
                     password = (byte[])p.Clone();
                     summary = "password set";
-                    return new[] { AnswerOk };
-                }
-                if (p.Length == 16)
-                {
-                    if (!p.Take(8).SequenceEqual(password))
-                    {
-                        summary = "password not set: old password wrong";
-                        return new[] { AnswerFail };
-                    }
-                    password = p.Skip(8).ToArray();
-                    summary = "password set (old one checked)";
                     return new[] { AnswerOk };
                 }
                 summary = "password not set: payload of " + p.Length + " bytes";

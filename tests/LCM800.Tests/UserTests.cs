@@ -32,6 +32,7 @@ namespace LCM800.Tests
             clsMainControl.listAldetorUserInfo = listSaved;
             clsMainControl.mode = MODE.Monitor_Mode;
             link.laser.ResetPasswordFailures();
+            clsMainControl.bCheckPasswordFailOverCount = false;
             modal.Dispose();
             form.Dispose();
             File.Delete(sXmlPath);
@@ -203,6 +204,18 @@ namespace LCM800.Tests
                 {
                     Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success) }, Messages(() => formReset.ResetPassword()));
                     Assert.Equal("2233445566778899", link.laser.PasswordHex);
+
+                    // a short password is set as its 4 bytes; the login then takes it, not the old one
+                    SetDynamicPassword(true);
+                    tbNewPassword.Text = "A1B2C3D4";
+                    Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Reset_Msg_Success) }, Messages(() => formReset.ResetPassword()));
+                    Messages(() => LoginAs(clsMainControl.sALDETORUserAdministrator));
+                    TextBox tbPassword = Find<TextBox>(form, "tbPassword");
+                    tbPassword.Text = "2233445566778899";
+                    Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed) }, Messages(form.CheckPassword));
+                    tbPassword.Text = "A1B2C3D4";
+                    Assert.Empty(Messages(form.CheckPassword));
+                    Assert.Equal(MODE.Debug_Mode, clsMainControl.mode);
                 }
                 finally
                 {
