@@ -635,7 +635,7 @@ namespace LCM800
             this.gbBus1.Size = new System.Drawing.Size(590, 300);
             this.gbBus1.TabIndex = 0;
             this.gbBus1.TabStop = false;
-            this.gbBus1.Text = "Field bus 1 (module 50)";
+            this.gbBus1.Text = "现场总线1（模块50）";
             // 
             // gbBus2
             // 
@@ -736,7 +736,7 @@ namespace LCM800
             this.gbBus2.Size = new System.Drawing.Size(590, 300);
             this.gbBus2.TabIndex = 1;
             this.gbBus2.TabStop = false;
-            this.gbBus2.Text = "Field bus 2 (module 51)";
+            this.gbBus2.Text = "现场总线2（模块51）";
             // 
             // gbBus3
             // 
@@ -837,7 +837,7 @@ namespace LCM800
             this.gbBus3.Size = new System.Drawing.Size(590, 300);
             this.gbBus3.TabIndex = 2;
             this.gbBus3.TabStop = false;
-            this.gbBus3.Text = "Field bus 3 (module 52)";
+            this.gbBus3.Text = "现场总线3（模块52）";
             // 
             // gbBus4
             // 
@@ -938,7 +938,7 @@ namespace LCM800
             this.gbBus4.Size = new System.Drawing.Size(590, 300);
             this.gbBus4.TabIndex = 3;
             this.gbBus4.TabStop = false;
-            this.gbBus4.Text = "Field bus 4 (module 53)";
+            this.gbBus4.Text = "现场总线4（模块53）";
             // 
             // lblBus1RecTitle
             // 
@@ -947,7 +947,7 @@ namespace LCM800
             this.lblBus1RecTitle.Name = "lblBus1RecTitle";
             this.lblBus1RecTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus1RecTitle.TabIndex = 1;
-            this.lblBus1RecTitle.Text = "Receive (laser <- bus)";
+            this.lblBus1RecTitle.Text = "接收（总线→激光器）";
             this.lblBus1RecTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus1RecByte1Bit1
@@ -1276,7 +1276,7 @@ namespace LCM800
             this.lblBus1RecProgramNo.Name = "lblBus1RecProgramNo";
             this.lblBus1RecProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecProgramNo.TabIndex = 34;
-            this.lblBus1RecProgramNo.Text = "Program No.";
+            this.lblBus1RecProgramNo.Text = "程序号";
             this.lblBus1RecProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbProgramId1
@@ -1294,7 +1294,7 @@ namespace LCM800
             this.lblBus1RecChannel.Name = "lblBus1RecChannel";
             this.lblBus1RecChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecChannel.TabIndex = 36;
-            this.lblBus1RecChannel.Text = "Channel";
+            this.lblBus1RecChannel.Text = "通道";
             this.lblBus1RecChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1RecBeamSwitchChannel
@@ -1312,7 +1312,7 @@ namespace LCM800
             this.lblBus1RecLaserNo.Name = "lblBus1RecLaserNo";
             this.lblBus1RecLaserNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecLaserNo.TabIndex = 38;
-            this.lblBus1RecLaserNo.Text = "Laser No.";
+            this.lblBus1RecLaserNo.Text = "激光器号";
             this.lblBus1RecLaserNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1LaserNo
@@ -1330,7 +1330,7 @@ namespace LCM800
             this.lblBus1RecProgramID.Name = "lblBus1RecProgramID";
             this.lblBus1RecProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecProgramID.TabIndex = 40;
-            this.lblBus1RecProgramID.Text = "Program ID";
+            this.lblBus1RecProgramID.Text = "程序ID";
             this.lblBus1RecProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1RecProgramID
@@ -1348,7 +1348,7 @@ namespace LCM800
             this.lblBus1RecPower.Name = "lblBus1RecPower";
             this.lblBus1RecPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecPower.TabIndex = 42;
-            this.lblBus1RecPower.Text = "Power";
+            this.lblBus1RecPower.Text = "功率";
             this.lblBus1RecPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1Power
@@ -1366,7 +1366,7 @@ namespace LCM800
             this.lblBus1RecClimbTime.Name = "lblBus1RecClimbTime";
             this.lblBus1RecClimbTime.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecClimbTime.TabIndex = 44;
-            this.lblBus1RecClimbTime.Text = "Ramp time";
+            this.lblBus1RecClimbTime.Text = "爬升时间";
             this.lblBus1RecClimbTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1RecClimbTime
@@ -1384,7 +1384,7 @@ namespace LCM800
             this.lblBus1RecData.Name = "lblBus1RecData";
             this.lblBus1RecData.Size = new System.Drawing.Size(80, 16);
             this.lblBus1RecData.TabIndex = 46;
-            this.lblBus1RecData.Text = "Hex";
+            this.lblBus1RecData.Text = "十六进制";
             this.lblBus1RecData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1RecData
@@ -1403,7 +1403,7 @@ namespace LCM800
             this.lblBus1SendTitle.Name = "lblBus1SendTitle";
             this.lblBus1SendTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus1SendTitle.TabIndex = 48;
-            this.lblBus1SendTitle.Text = "Send (laser -> bus)";
+            this.lblBus1SendTitle.Text = "发送（激光器→总线）";
             this.lblBus1SendTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus1SendByte1Bit1
@@ -1732,7 +1732,7 @@ namespace LCM800
             this.lblBus1SendProgramNo.Name = "lblBus1SendProgramNo";
             this.lblBus1SendProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus1SendProgramNo.TabIndex = 81;
-            this.lblBus1SendProgramNo.Text = "Program No.";
+            this.lblBus1SendProgramNo.Text = "程序号";
             this.lblBus1SendProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbSendProgramId1
@@ -1750,7 +1750,7 @@ namespace LCM800
             this.lblBus1SendChannel.Name = "lblBus1SendChannel";
             this.lblBus1SendChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus1SendChannel.TabIndex = 83;
-            this.lblBus1SendChannel.Text = "Channel";
+            this.lblBus1SendChannel.Text = "通道";
             this.lblBus1SendChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1SendBeamSwitchChannel
@@ -1768,7 +1768,7 @@ namespace LCM800
             this.lblBus1SendLaserID.Name = "lblBus1SendLaserID";
             this.lblBus1SendLaserID.Size = new System.Drawing.Size(80, 16);
             this.lblBus1SendLaserID.TabIndex = 85;
-            this.lblBus1SendLaserID.Text = "Laser ID";
+            this.lblBus1SendLaserID.Text = "激光器ID";
             this.lblBus1SendLaserID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1SendLaserID
@@ -1786,7 +1786,7 @@ namespace LCM800
             this.lblBus1SendProgramID.Name = "lblBus1SendProgramID";
             this.lblBus1SendProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus1SendProgramID.TabIndex = 87;
-            this.lblBus1SendProgramID.Text = "Program ID";
+            this.lblBus1SendProgramID.Text = "程序ID";
             this.lblBus1SendProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1SendProgramID
@@ -1804,7 +1804,7 @@ namespace LCM800
             this.lblBus1SendPower.Name = "lblBus1SendPower";
             this.lblBus1SendPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus1SendPower.TabIndex = 89;
-            this.lblBus1SendPower.Text = "Power";
+            this.lblBus1SendPower.Text = "功率";
             this.lblBus1SendPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1SendPower
@@ -1822,7 +1822,7 @@ namespace LCM800
             this.lblBus1SendData.Name = "lblBus1SendData";
             this.lblBus1SendData.Size = new System.Drawing.Size(80, 16);
             this.lblBus1SendData.TabIndex = 91;
-            this.lblBus1SendData.Text = "Hex";
+            this.lblBus1SendData.Text = "十六进制";
             this.lblBus1SendData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus1SendData
@@ -1841,7 +1841,7 @@ namespace LCM800
             this.lblBus2RecTitle.Name = "lblBus2RecTitle";
             this.lblBus2RecTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus2RecTitle.TabIndex = 93;
-            this.lblBus2RecTitle.Text = "Receive (laser <- bus)";
+            this.lblBus2RecTitle.Text = "接收（总线→激光器）";
             this.lblBus2RecTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus2RecByte1Bit1
@@ -2170,7 +2170,7 @@ namespace LCM800
             this.lblBus2RecProgramNo.Name = "lblBus2RecProgramNo";
             this.lblBus2RecProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecProgramNo.TabIndex = 126;
-            this.lblBus2RecProgramNo.Text = "Program No.";
+            this.lblBus2RecProgramNo.Text = "程序号";
             this.lblBus2RecProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbProgramId2
@@ -2188,7 +2188,7 @@ namespace LCM800
             this.lblBus2RecChannel.Name = "lblBus2RecChannel";
             this.lblBus2RecChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecChannel.TabIndex = 128;
-            this.lblBus2RecChannel.Text = "Channel";
+            this.lblBus2RecChannel.Text = "通道";
             this.lblBus2RecChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2RecBeamSwitchChannel
@@ -2206,7 +2206,7 @@ namespace LCM800
             this.lblBus2RecLaserNo.Name = "lblBus2RecLaserNo";
             this.lblBus2RecLaserNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecLaserNo.TabIndex = 130;
-            this.lblBus2RecLaserNo.Text = "Laser No.";
+            this.lblBus2RecLaserNo.Text = "激光器号";
             this.lblBus2RecLaserNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2LaserNo
@@ -2224,7 +2224,7 @@ namespace LCM800
             this.lblBus2RecProgramID.Name = "lblBus2RecProgramID";
             this.lblBus2RecProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecProgramID.TabIndex = 132;
-            this.lblBus2RecProgramID.Text = "Program ID";
+            this.lblBus2RecProgramID.Text = "程序ID";
             this.lblBus2RecProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2RecProgramID
@@ -2242,7 +2242,7 @@ namespace LCM800
             this.lblBus2RecPower.Name = "lblBus2RecPower";
             this.lblBus2RecPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecPower.TabIndex = 134;
-            this.lblBus2RecPower.Text = "Power";
+            this.lblBus2RecPower.Text = "功率";
             this.lblBus2RecPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2Power
@@ -2260,7 +2260,7 @@ namespace LCM800
             this.lblBus2RecClimbTime.Name = "lblBus2RecClimbTime";
             this.lblBus2RecClimbTime.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecClimbTime.TabIndex = 136;
-            this.lblBus2RecClimbTime.Text = "Ramp time";
+            this.lblBus2RecClimbTime.Text = "爬升时间";
             this.lblBus2RecClimbTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2RecClimbTime
@@ -2278,7 +2278,7 @@ namespace LCM800
             this.lblBus2RecData.Name = "lblBus2RecData";
             this.lblBus2RecData.Size = new System.Drawing.Size(80, 16);
             this.lblBus2RecData.TabIndex = 138;
-            this.lblBus2RecData.Text = "Hex";
+            this.lblBus2RecData.Text = "十六进制";
             this.lblBus2RecData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2RecData
@@ -2297,7 +2297,7 @@ namespace LCM800
             this.lblBus2SendTitle.Name = "lblBus2SendTitle";
             this.lblBus2SendTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus2SendTitle.TabIndex = 140;
-            this.lblBus2SendTitle.Text = "Send (laser -> bus)";
+            this.lblBus2SendTitle.Text = "发送（激光器→总线）";
             this.lblBus2SendTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus2SendByte1Bit1
@@ -2626,7 +2626,7 @@ namespace LCM800
             this.lblBus2SendProgramNo.Name = "lblBus2SendProgramNo";
             this.lblBus2SendProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus2SendProgramNo.TabIndex = 173;
-            this.lblBus2SendProgramNo.Text = "Program No.";
+            this.lblBus2SendProgramNo.Text = "程序号";
             this.lblBus2SendProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbSendProgramId2
@@ -2644,7 +2644,7 @@ namespace LCM800
             this.lblBus2SendChannel.Name = "lblBus2SendChannel";
             this.lblBus2SendChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus2SendChannel.TabIndex = 175;
-            this.lblBus2SendChannel.Text = "Channel";
+            this.lblBus2SendChannel.Text = "通道";
             this.lblBus2SendChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2SendBeamSwitchChannel
@@ -2662,7 +2662,7 @@ namespace LCM800
             this.lblBus2SendLaserID.Name = "lblBus2SendLaserID";
             this.lblBus2SendLaserID.Size = new System.Drawing.Size(80, 16);
             this.lblBus2SendLaserID.TabIndex = 177;
-            this.lblBus2SendLaserID.Text = "Laser ID";
+            this.lblBus2SendLaserID.Text = "激光器ID";
             this.lblBus2SendLaserID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2SendLaserID
@@ -2680,7 +2680,7 @@ namespace LCM800
             this.lblBus2SendProgramID.Name = "lblBus2SendProgramID";
             this.lblBus2SendProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus2SendProgramID.TabIndex = 179;
-            this.lblBus2SendProgramID.Text = "Program ID";
+            this.lblBus2SendProgramID.Text = "程序ID";
             this.lblBus2SendProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2SendProgramID
@@ -2698,7 +2698,7 @@ namespace LCM800
             this.lblBus2SendPower.Name = "lblBus2SendPower";
             this.lblBus2SendPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus2SendPower.TabIndex = 181;
-            this.lblBus2SendPower.Text = "Power";
+            this.lblBus2SendPower.Text = "功率";
             this.lblBus2SendPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2SendPower
@@ -2716,7 +2716,7 @@ namespace LCM800
             this.lblBus2SendData.Name = "lblBus2SendData";
             this.lblBus2SendData.Size = new System.Drawing.Size(80, 16);
             this.lblBus2SendData.TabIndex = 183;
-            this.lblBus2SendData.Text = "Hex";
+            this.lblBus2SendData.Text = "十六进制";
             this.lblBus2SendData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus2SendData
@@ -2735,7 +2735,7 @@ namespace LCM800
             this.lblBus3RecTitle.Name = "lblBus3RecTitle";
             this.lblBus3RecTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus3RecTitle.TabIndex = 185;
-            this.lblBus3RecTitle.Text = "Receive (laser <- bus)";
+            this.lblBus3RecTitle.Text = "接收（总线→激光器）";
             this.lblBus3RecTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus3RecByte1Bit1
@@ -3064,7 +3064,7 @@ namespace LCM800
             this.lblBus3RecProgramNo.Name = "lblBus3RecProgramNo";
             this.lblBus3RecProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecProgramNo.TabIndex = 218;
-            this.lblBus3RecProgramNo.Text = "Program No.";
+            this.lblBus3RecProgramNo.Text = "程序号";
             this.lblBus3RecProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbProgramId3
@@ -3082,7 +3082,7 @@ namespace LCM800
             this.lblBus3RecChannel.Name = "lblBus3RecChannel";
             this.lblBus3RecChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecChannel.TabIndex = 220;
-            this.lblBus3RecChannel.Text = "Channel";
+            this.lblBus3RecChannel.Text = "通道";
             this.lblBus3RecChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3RecBeamSwitchChannel
@@ -3100,7 +3100,7 @@ namespace LCM800
             this.lblBus3RecLaserNo.Name = "lblBus3RecLaserNo";
             this.lblBus3RecLaserNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecLaserNo.TabIndex = 222;
-            this.lblBus3RecLaserNo.Text = "Laser No.";
+            this.lblBus3RecLaserNo.Text = "激光器号";
             this.lblBus3RecLaserNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3LaserNo
@@ -3118,7 +3118,7 @@ namespace LCM800
             this.lblBus3RecProgramID.Name = "lblBus3RecProgramID";
             this.lblBus3RecProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecProgramID.TabIndex = 224;
-            this.lblBus3RecProgramID.Text = "Program ID";
+            this.lblBus3RecProgramID.Text = "程序ID";
             this.lblBus3RecProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3RecProgramID
@@ -3136,7 +3136,7 @@ namespace LCM800
             this.lblBus3RecPower.Name = "lblBus3RecPower";
             this.lblBus3RecPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecPower.TabIndex = 226;
-            this.lblBus3RecPower.Text = "Power";
+            this.lblBus3RecPower.Text = "功率";
             this.lblBus3RecPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3Power
@@ -3154,7 +3154,7 @@ namespace LCM800
             this.lblBus3RecClimbTime.Name = "lblBus3RecClimbTime";
             this.lblBus3RecClimbTime.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecClimbTime.TabIndex = 228;
-            this.lblBus3RecClimbTime.Text = "Ramp time";
+            this.lblBus3RecClimbTime.Text = "爬升时间";
             this.lblBus3RecClimbTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3RecClimbTime
@@ -3172,7 +3172,7 @@ namespace LCM800
             this.lblBus3RecData.Name = "lblBus3RecData";
             this.lblBus3RecData.Size = new System.Drawing.Size(80, 16);
             this.lblBus3RecData.TabIndex = 230;
-            this.lblBus3RecData.Text = "Hex";
+            this.lblBus3RecData.Text = "十六进制";
             this.lblBus3RecData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3RecData
@@ -3191,7 +3191,7 @@ namespace LCM800
             this.lblBus3SendTitle.Name = "lblBus3SendTitle";
             this.lblBus3SendTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus3SendTitle.TabIndex = 232;
-            this.lblBus3SendTitle.Text = "Send (laser -> bus)";
+            this.lblBus3SendTitle.Text = "发送（激光器→总线）";
             this.lblBus3SendTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus3SendByte1Bit1
@@ -3520,7 +3520,7 @@ namespace LCM800
             this.lblBus3SendProgramNo.Name = "lblBus3SendProgramNo";
             this.lblBus3SendProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus3SendProgramNo.TabIndex = 265;
-            this.lblBus3SendProgramNo.Text = "Program No.";
+            this.lblBus3SendProgramNo.Text = "程序号";
             this.lblBus3SendProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbSendProgramId3
@@ -3538,7 +3538,7 @@ namespace LCM800
             this.lblBus3SendChannel.Name = "lblBus3SendChannel";
             this.lblBus3SendChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus3SendChannel.TabIndex = 267;
-            this.lblBus3SendChannel.Text = "Channel";
+            this.lblBus3SendChannel.Text = "通道";
             this.lblBus3SendChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3SendBeamSwitchChannel
@@ -3556,7 +3556,7 @@ namespace LCM800
             this.lblBus3SendLaserID.Name = "lblBus3SendLaserID";
             this.lblBus3SendLaserID.Size = new System.Drawing.Size(80, 16);
             this.lblBus3SendLaserID.TabIndex = 269;
-            this.lblBus3SendLaserID.Text = "Laser ID";
+            this.lblBus3SendLaserID.Text = "激光器ID";
             this.lblBus3SendLaserID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3SendLaserID
@@ -3574,7 +3574,7 @@ namespace LCM800
             this.lblBus3SendProgramID.Name = "lblBus3SendProgramID";
             this.lblBus3SendProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus3SendProgramID.TabIndex = 271;
-            this.lblBus3SendProgramID.Text = "Program ID";
+            this.lblBus3SendProgramID.Text = "程序ID";
             this.lblBus3SendProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3SendProgramID
@@ -3592,7 +3592,7 @@ namespace LCM800
             this.lblBus3SendPower.Name = "lblBus3SendPower";
             this.lblBus3SendPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus3SendPower.TabIndex = 273;
-            this.lblBus3SendPower.Text = "Power";
+            this.lblBus3SendPower.Text = "功率";
             this.lblBus3SendPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3SendPower
@@ -3610,7 +3610,7 @@ namespace LCM800
             this.lblBus3SendData.Name = "lblBus3SendData";
             this.lblBus3SendData.Size = new System.Drawing.Size(80, 16);
             this.lblBus3SendData.TabIndex = 275;
-            this.lblBus3SendData.Text = "Hex";
+            this.lblBus3SendData.Text = "十六进制";
             this.lblBus3SendData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus3SendData
@@ -3629,7 +3629,7 @@ namespace LCM800
             this.lblBus4RecTitle.Name = "lblBus4RecTitle";
             this.lblBus4RecTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus4RecTitle.TabIndex = 277;
-            this.lblBus4RecTitle.Text = "Receive (laser <- bus)";
+            this.lblBus4RecTitle.Text = "接收（总线→激光器）";
             this.lblBus4RecTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus4RecByte1Bit1
@@ -3958,7 +3958,7 @@ namespace LCM800
             this.lblBus4RecProgramNo.Name = "lblBus4RecProgramNo";
             this.lblBus4RecProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecProgramNo.TabIndex = 310;
-            this.lblBus4RecProgramNo.Text = "Program No.";
+            this.lblBus4RecProgramNo.Text = "程序号";
             this.lblBus4RecProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbProgramId4
@@ -3976,7 +3976,7 @@ namespace LCM800
             this.lblBus4RecChannel.Name = "lblBus4RecChannel";
             this.lblBus4RecChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecChannel.TabIndex = 312;
-            this.lblBus4RecChannel.Text = "Channel";
+            this.lblBus4RecChannel.Text = "通道";
             this.lblBus4RecChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4RecBeamSwitchChannel
@@ -3994,7 +3994,7 @@ namespace LCM800
             this.lblBus4RecLaserNo.Name = "lblBus4RecLaserNo";
             this.lblBus4RecLaserNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecLaserNo.TabIndex = 314;
-            this.lblBus4RecLaserNo.Text = "Laser No.";
+            this.lblBus4RecLaserNo.Text = "激光器号";
             this.lblBus4RecLaserNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4LaserNo
@@ -4012,7 +4012,7 @@ namespace LCM800
             this.lblBus4RecProgramID.Name = "lblBus4RecProgramID";
             this.lblBus4RecProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecProgramID.TabIndex = 316;
-            this.lblBus4RecProgramID.Text = "Program ID";
+            this.lblBus4RecProgramID.Text = "程序ID";
             this.lblBus4RecProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4RecProgramID
@@ -4030,7 +4030,7 @@ namespace LCM800
             this.lblBus4RecPower.Name = "lblBus4RecPower";
             this.lblBus4RecPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecPower.TabIndex = 318;
-            this.lblBus4RecPower.Text = "Power";
+            this.lblBus4RecPower.Text = "功率";
             this.lblBus4RecPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4Power
@@ -4048,7 +4048,7 @@ namespace LCM800
             this.lblBus4RecClimbTime.Name = "lblBus4RecClimbTime";
             this.lblBus4RecClimbTime.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecClimbTime.TabIndex = 320;
-            this.lblBus4RecClimbTime.Text = "Ramp time";
+            this.lblBus4RecClimbTime.Text = "爬升时间";
             this.lblBus4RecClimbTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4RecClimbTime
@@ -4066,7 +4066,7 @@ namespace LCM800
             this.lblBus4RecData.Name = "lblBus4RecData";
             this.lblBus4RecData.Size = new System.Drawing.Size(80, 16);
             this.lblBus4RecData.TabIndex = 322;
-            this.lblBus4RecData.Text = "Hex";
+            this.lblBus4RecData.Text = "十六进制";
             this.lblBus4RecData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4RecData
@@ -4085,7 +4085,7 @@ namespace LCM800
             this.lblBus4SendTitle.Name = "lblBus4SendTitle";
             this.lblBus4SendTitle.Size = new System.Drawing.Size(200, 16);
             this.lblBus4SendTitle.TabIndex = 324;
-            this.lblBus4SendTitle.Text = "Send (laser -> bus)";
+            this.lblBus4SendTitle.Text = "发送（激光器→总线）";
             this.lblBus4SendTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // lblBus4SendByte1Bit1
@@ -4414,7 +4414,7 @@ namespace LCM800
             this.lblBus4SendProgramNo.Name = "lblBus4SendProgramNo";
             this.lblBus4SendProgramNo.Size = new System.Drawing.Size(80, 16);
             this.lblBus4SendProgramNo.TabIndex = 357;
-            this.lblBus4SendProgramNo.Text = "Program No.";
+            this.lblBus4SendProgramNo.Text = "程序号";
             this.lblBus4SendProgramNo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbSendProgramId4
@@ -4432,7 +4432,7 @@ namespace LCM800
             this.lblBus4SendChannel.Name = "lblBus4SendChannel";
             this.lblBus4SendChannel.Size = new System.Drawing.Size(80, 16);
             this.lblBus4SendChannel.TabIndex = 359;
-            this.lblBus4SendChannel.Text = "Channel";
+            this.lblBus4SendChannel.Text = "通道";
             this.lblBus4SendChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4SendBeamSwitchChannel
@@ -4450,7 +4450,7 @@ namespace LCM800
             this.lblBus4SendLaserID.Name = "lblBus4SendLaserID";
             this.lblBus4SendLaserID.Size = new System.Drawing.Size(80, 16);
             this.lblBus4SendLaserID.TabIndex = 361;
-            this.lblBus4SendLaserID.Text = "Laser ID";
+            this.lblBus4SendLaserID.Text = "激光器ID";
             this.lblBus4SendLaserID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4SendLaserID
@@ -4468,7 +4468,7 @@ namespace LCM800
             this.lblBus4SendProgramID.Name = "lblBus4SendProgramID";
             this.lblBus4SendProgramID.Size = new System.Drawing.Size(80, 16);
             this.lblBus4SendProgramID.TabIndex = 363;
-            this.lblBus4SendProgramID.Text = "Program ID";
+            this.lblBus4SendProgramID.Text = "程序ID";
             this.lblBus4SendProgramID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4SendProgramID
@@ -4486,7 +4486,7 @@ namespace LCM800
             this.lblBus4SendPower.Name = "lblBus4SendPower";
             this.lblBus4SendPower.Size = new System.Drawing.Size(80, 16);
             this.lblBus4SendPower.TabIndex = 365;
-            this.lblBus4SendPower.Text = "Power";
+            this.lblBus4SendPower.Text = "功率";
             this.lblBus4SendPower.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4SendPower
@@ -4504,7 +4504,7 @@ namespace LCM800
             this.lblBus4SendData.Name = "lblBus4SendData";
             this.lblBus4SendData.Size = new System.Drawing.Size(80, 16);
             this.lblBus4SendData.TabIndex = 367;
-            this.lblBus4SendData.Text = "Hex";
+            this.lblBus4SendData.Text = "十六进制";
             this.lblBus4SendData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // tbBus4SendData
