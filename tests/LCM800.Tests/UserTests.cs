@@ -156,7 +156,6 @@ namespace LCM800.Tests
             });
             File.Delete(sCsv);
             Assert.Equal(new[] { "导入完成，读取到用户信息共2条，成功导入1条" }, listMessage);
-            Console.Error.WriteLine("LV " + string.Join(";", lvUser.Items.Cast<ListViewItem>().Select(i => string.Join(",", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text)))) + " LIST " + string.Join(";", clsMainControl.listAldetorUserInfo.Select(u => u.sUserID + "," + u.sUserName + "," + u.iUserType)));
             Assert.Equal(2, lvUser.Items.Count);
 
             lvUser.Items[0].Selected = true;
