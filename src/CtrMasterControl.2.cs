@@ -336,6 +336,8 @@ namespace LCM800
                 //双击【功率监控信号】的单元格时
                 if (tbPowerMonitorVoltage.Text.Trim() != "" && tbPowerMonitorVoltage.Text.Trim() != "-")
                 {
+                    // 双击的第二下可能已打开单元格编辑框，先结束编辑，以免旧文本覆盖读数
+                    dgvPowerCalibrate.EndEdit();
                     gridCell.Value = Convert.ToSingle(tbPowerMonitorVoltage.Text.Trim());
                     // The yellow background marks the cell as filled from the live reading.
                     gridCell.Style.BackColor = Color.Yellow;

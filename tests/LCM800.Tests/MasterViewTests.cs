@@ -103,10 +103,14 @@ namespace LCM800.Tests
             SetAndConfirm("btnSetPowerDisplayPara_Click");
             Assert.Equal(120, link.laser.GetValue(62, 0x60009));
 
-            // a double-click on a voltage cell takes the 功率监控[V] reading
+            // a double-click on a voltage cell takes the 功率监控[V] reading, also when its second
+            // click has opened the cell editor, and the edit does not end with the old text
             Find<TextBox>(ctr, "tbPowerMonitorVoltage").Text = "2.5";
+            dgv.CurrentCell = dgv.Rows[1].Cells[2];
+            dgv.BeginEdit(true);
             Invoke(ctr, "dgvPowerCalibrate_CellMouseDoubleClick", null,
                 new DataGridViewCellMouseEventArgs(2, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+            dgv.EndEdit();
             Assert.Equal(2.5f, ((CalibratePoint)dgv.Rows[1].DataBoundItem).MeterVoltageValue);
         }
 
