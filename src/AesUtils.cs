@@ -50,15 +50,17 @@ namespace LCM800
                 return null;
             Byte[] strBytes = Encoding.UTF8.GetBytes(str);
 
-            var rm = new RijndaelManaged
+            using (var rm = new RijndaelManaged
             {
                 Key = GetAesKey(key),
                 Mode = CipherMode.ECB,
                 Padding = PaddingMode.Zeros
-            };
-            ICryptoTransform ict = rm.CreateEncryptor();
-            Byte[] resultBytes = ict.TransformFinalBlock(strBytes, 0, strBytes.Length);
-            return Convert.ToBase64String(resultBytes, 0, resultBytes.Length);
+            })
+            using (ICryptoTransform ict = rm.CreateEncryptor())
+            {
+                Byte[] resultBytes = ict.TransformFinalBlock(strBytes, 0, strBytes.Length);
+                return Convert.ToBase64String(resultBytes, 0, resultBytes.Length);
+            }
         }
 
         /// <summary>
@@ -70,15 +72,18 @@ namespace LCM800
                 return null;
             var strBytes = Convert.FromBase64String(str);
 
-            var rm = new RijndaelManaged
+            using (var rm = new RijndaelManaged
             {
                 Key = GetAesKey(key),
                 Mode = CipherMode.ECB,
                 Padding = PaddingMode.Zeros,
-            };
-            ICryptoTransform ict = rm.CreateDecryptor();
-            byte[] resultBytes = ict.TransformFinalBlock(strBytes, 0, strBytes.Length);
-            return Encoding.UTF8.GetString(resultBytes);
+            })
+            using (ICryptoTransform ict = rm.CreateDecryptor())
+            {
+                byte[] resultBytes = ict.TransformFinalBlock(strBytes, 0, strBytes.Length);
+                //去掉补零
+                return Encoding.UTF8.GetString(resultBytes).TrimEnd('\0');
+            }
         }
         #endregion
         #region EncryptAesBase64/DecryptBase64
@@ -123,7 +128,8 @@ namespace LCM800
                     byte[] toEncryptArray = Convert.FromBase64String(source);
                     byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
                     aes.Clear();
-                    return Encoding.UTF8.GetString(resultArray);
+                    //去掉补零
+                    return Encoding.UTF8.GetString(resultArray).TrimEnd('\0');
                 }
             }
         }

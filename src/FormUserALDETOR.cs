@@ -88,6 +88,7 @@ namespace LCM800
                 }
                 else
                 {
+                   tbPassword.PasswordChar = '*';
                    tbPassword.Text="1122334455667788";  
                    CheckPassword();
                 }             

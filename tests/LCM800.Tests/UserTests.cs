@@ -90,6 +90,20 @@ namespace LCM800.Tests
         [Fact]
         public void AdministratorPasswordIsCheckedByTheLaser()
         {
+            // without the dynamic password the built-in one is checked, and it is not shown
+            string sPassword = link.laser.PasswordHex;
+            SetDynamicPassword(false);
+            link.laser.PasswordHex = "2233445566778899";
+            try
+            {
+                Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Reset_Msg_Failed) }, Messages(() => LoginAs(clsMainControl.sALDETORUserAdministrator)));
+                Assert.Equal('*', Find<TextBox>(form, "tbPassword").PasswordChar);
+            }
+            finally
+            {
+                link.laser.PasswordHex = sPassword;
+            }
+
             SetDynamicPassword(true);
             Assert.Equal(new[] { "请输入动态密码进入系统调试模式" }, Messages(() => LoginAs(clsMainControl.sALDETORUserAdministrator)));
             Assert.Equal("01234-56789-ABCDE-F0123", Find<Label>(form, "lblLaserCode").Text);

@@ -19,8 +19,8 @@ namespace LCM800.Tests
         {
             string sCipher = sKey == null ? AesUtils.AesEncryptBase64("LCM800") : AesUtils.AesEncryptBase64("LCM800", sKey);
             string sPlain = sKey == null ? AesUtils.AesDecryptBase64(sCipher) : AesUtils.AesDecryptBase64(sCipher, sKey);
-            // zero padding: the text comes back filled with NULs to the 16-byte block
-            Assert.Equal("LCM800".PadRight(16, '\0'), sPlain);
+            // the zero padding of the 16-byte block is taken off again
+            Assert.Equal("LCM800", sPlain);
             // the other pair gives the same cipher and reads it back the same way
             Assert.Equal(sCipher, sKey == null ? AesUtils.EncryptAesBase64("LCM800") : AesUtils.EncryptAesBase64("LCM800", sKey));
             Assert.Equal(sPlain, sKey == null ? AesUtils.DecryptBase64(sCipher) : AesUtils.DecryptBase64(sCipher, sKey));
@@ -201,7 +201,7 @@ namespace LCM800.Tests
         [Theory]
         [InlineData(false)]   // IsShowWaterWarning: 3 / -3
         [InlineData(true)]    // IsShowWaterAlarm: 4 / -4
-        public void ShowCodesGoOutOnlyWhileTheHideFlagIsSet(bool bAlarm)
+        public void ShowCodesGoOutWhileHiddenAndTheHideCodeWhenTheAlarmClears(bool bAlarm)
         {
             Observerable subject = new Observerable();
             Recorder rec = new Recorder();
@@ -214,9 +214,12 @@ namespace LCM800.Tests
             set(false);
             Assert.Equal(new[] { iCode, iCode }, rec.listCode);
 
+            // while shown (hide flag cleared), only the change back to false hides it
             rec.listCode.Clear();
             subject.isWaterWarnHide = false;
             set(true);
+            Assert.Empty(rec.listCode);
+            set(false);
             Assert.Equal(new[] { -iCode }, rec.listCode);
         }
 
