@@ -147,9 +147,9 @@ namespace LCM800
                 if (_isShowWaterWarning != value)
                 {
 
-                    // A hide code goes out only when the flag changes from false to true while
-                    // isWaterWarnHide is false.
-                    if (_isShowWaterWarning == false && !isWaterWarnHide)
+                    // A hide code goes out only when the flag changes from true to false while
+                    // isWaterWarnHide is false, i.e. while the warning is shown.
+                    if (_isShowWaterWarning == true && !isWaterWarnHide)
                     {
                         NotifyObservers(-3);
                     }
@@ -158,7 +158,7 @@ namespace LCM800
 
                 // The show code goes out on every assignment of true while isWaterWarnHide is
                 // true, even if the flag was already true. Observers therefore get repeated
-                // ShowWaterAlert calls. Assigning false never notifies anyone.
+                // ShowWaterAlert calls.
                 if (_isShowWaterWarning == true && isWaterWarnHide)
                 {
                     NotifyObservers(3);
@@ -179,7 +179,7 @@ namespace LCM800
                 {
 
                     // Same rule as in IsShowWaterWarning, here with code -4.
-                    if (_isShowWaterAlarm == false && !isWaterWarnHide)
+                    if (_isShowWaterAlarm == true && !isWaterWarnHide)
                     {
                         NotifyObservers(-4);
                     }

@@ -152,11 +152,11 @@ namespace LCM800
         /// <returns></returns>
         public static string GetNewLaserType(string laserType,string mcPCBType)
         {
-            // The first softParaList entry whose laserType matches decides the result at once. If
-            // its program file exists, or if it does not, the same laserType comes back either
-            // way. backSoftParaList is only searched when no entry matched by laserType. There,
-            // the result is the entry's laserType when the file exists, otherwise the input. With
-            // no match in either list the result is "".
+            // The first softParaList entry whose laserType matches decides the result at once
+            // when its program file exists. When the file is missing, or no entry matched,
+            // backSoftParaList is searched by mcPCBType. There, the result is the entry's
+            // laserType when the file exists, otherwise the input. A matched laserType with no
+            // match there stays the input; with no match in either list the result is "".
             string newLaserType = "";
             for(int i=0;i<softParaList.Count();i++)
             {
@@ -170,7 +170,7 @@ namespace LCM800
                     else
                     {
                         newLaserType = laserType;
-                        return newLaserType;
+                        break;
                     }
                 }
                 
@@ -253,22 +253,26 @@ namespace LCM800
                     // loop then finds it and stops. For a non-empty list, a record is appended
                     // only when the last entry is reached without a Mac match. Example: list {A,
                     // B} and reply C gives {A, B, C}; reply B leaves it unchanged.
-                    if (laserList.Count() == 0)
+                    // Each adapter has its own receive thread, so the check and the add are locked.
+                    lock (laserList)
                     {
-                        laserList.Add(laserInfo);
-                    }
-
-                    for (int i = 0; i < laserList.Count(); i++)
-                    {
-                        if(laserList[i].Mac==entityLaserPara.Mac)
+                        if (laserList.Count() == 0)
                         {
-                            break;
+                            laserList.Add(laserInfo);
                         }
-                        else
+
+                        for (int i = 0; i < laserList.Count(); i++)
                         {
-                            if(i==laserList.Count()-1)
+                            if(laserList[i].Mac==entityLaserPara.Mac)
                             {
-                                laserList.Add(laserInfo);
+                                break;
+                            }
+                            else
+                            {
+                                if(i==laserList.Count()-1)
+                                {
+                                    laserList.Add(laserInfo);
+                                }
                             }
                         }
                     }
