@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -827,10 +828,10 @@ namespace LCM800
                 case SHORT_MSG_TYPE.SUT:
                     // The values come from SendShortMsgPara, which must be filled before this
                     // call.
-                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString() + "\r";
+                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowUpTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDT:
-                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString() + "\r";
+                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fSlowDownTime.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.PSRT:
                     // PSRT and SPN both send iProgramID.
@@ -846,16 +847,16 @@ namespace LCM800
                     sSendMsg = msgType.ToString() + " " + SendShortMsgPara.iProgramID.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SQCW:
-                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "," + SendShortMsgPara.iRate.ToString() + "," + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SDC:
-                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString() + "\r";
+                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fCurrent.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPRR:
                     sSendMsg = msgType.ToString() + " " + SendShortMsgPara.iRate.ToString() + "\r";
                     break;
                 case SHORT_MSG_TYPE.SPW:
-                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString() + "\r";
+                    sSendMsg = msgType.ToString() + " " + SendShortMsgPara.fPulseWidth.ToString(CultureInfo.InvariantCulture) + "\r";
                     break;
                 case SHORT_MSG_TYPE.SABP:
                     sSendMsg = msgType.ToString() + " " + SendShortMsgPara.iCenterPower.ToString() + "," + SendShortMsgPara.iRingPower.ToString() + "\r";
@@ -866,7 +867,7 @@ namespace LCM800
                     break;
             }
 
-            // Numbers are formatted by ToString() under the current culture before being encoded
+            // Numbers are formatted with a decimal point (invariant culture) before being encoded
             // as ASCII.
             statuBuff = Encoding.ASCII.GetBytes(sSendMsg);
 
@@ -897,10 +898,10 @@ namespace LCM800
                         // The value starts after the name and one separator character. That is
                         // offset 4 for three-letter names and offset 5 for RBSC and RPRR.
                         case SHORT_MSG_TYPE.RUT:
-                            RecShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fSlowUpTime = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RDT:
-                            RecShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fSlowDownTime = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RMT:
                             RecShortMsgPara.iModuleTable = Convert.ToInt32(recMsg.Substring(4));
@@ -918,13 +919,13 @@ namespace LCM800
                             RecShortMsgPara.iRingPower = Convert.ToInt32(recMsg.Substring(4).Split(',')[1]);
                             break;
                         case SHORT_MSG_TYPE.RCS:
-                            RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fCurrent = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                         case SHORT_MSG_TYPE.RPRR:
                             RecShortMsgPara.iRate = Convert.ToInt32(recMsg.Substring(5));
                             break;
                         case SHORT_MSG_TYPE.RPW:
-                            RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4));
+                            RecShortMsgPara.fPulseWidth = (float)Convert.ToDouble(recMsg.Substring(4), CultureInfo.InvariantCulture);
                             break;
                     }
 
@@ -1301,7 +1302,7 @@ namespace LCM800
 
             // byts[0] to byts[2] are always zero, so the three largest terms add nothing and the
             // id never exceeds 40 bits.
-            lCompleteID = byts[0] * (long)72057594037927936 + byts[1] * (long)281474976710656 + byts[2] * (long)1099511627776 + byts[3] * (long)4294967296 + byts[4] * 16777216 + byts[5] * 65536 + byts[6] * 256 + byts[7];
+            lCompleteID = byts[0] * (long)72057594037927936 + byts[1] * (long)281474976710656 + byts[2] * (long)1099511627776 + byts[3] * (long)4294967296 + byts[4] * 16777216L + byts[5] * 65536 + byts[6] * 256 + byts[7];
 
             return lCompleteID;
         }

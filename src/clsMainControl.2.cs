@@ -389,7 +389,7 @@ namespace LCM800
             AddParaInDictionary(MASTER_ID.CurrentState6.ToString(), "当前状态6", "CurrentState6", 62, 0x70581, 0, 0, 0, 0, 0);
             AddParaInDictionary(MASTER_ID.SensorAlarm.ToString(), "传感器异常", "SensorAlarm", 62, 0x70282, 0, 0, 0, 0, 0);
             AddParaInDictionary(MASTER_ID.CurrentWarning.ToString(), "预警", "CurrentWarning", 62, 0x70092, 0, 0, 0, 0, 0);
-            AddParaInDictionary(MASTER_ID.SystemPowerSupplyVoltage.ToString(), "系统供电电压", "SystemPowerSupplyVoltage", 62, 0x60083, 0, 0, 0, 0, 30);
+            AddParaInDictionary(MASTER_ID.SystemPowerSupplyVoltage.ToString(), "系统供电电压", "SystemPowerSupplyVoltage", 62, 0x60083, 0, 0, 0, 0, 3);
             AddParaInDictionary(MASTER_ID.ChipTemperature.ToString(), "单片机芯片温度", "ChipTemperature", 62, 0x60084, 0, 0, 0, 0, 1);
             AddParaInDictionary(MASTER_ID.AnalogVoltageValue.ToString(), "外部模拟量电压值", "AnalogVoltageValue", 62, 0x60085, 0, 0, 0, 0, 3);
             // 134 is 0x86, written in decimal.

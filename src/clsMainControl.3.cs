@@ -114,7 +114,7 @@ namespace LCM800
             // so the first and third arguments differ on this line only.
             AddBitParaInDictionary(MASTER_ENABLE._4GModuleEnable.ToString(), "4G模块通信使能", "4GModuleEnable", MODULE_ID.MasterControl, 458752 + 5, 28, BIT_TYPE.Enable);
             AddBitParaInDictionary(MASTER_ENABLE.ProgramModeCommEnable.ToString(), "编程模式通信使能", "ProgramModeCommEnable", MODULE_ID.MasterControl, 458752 + 5, 29, BIT_TYPE.Enable);
-            AddBitParaInDictionary(MASTER_ENABLE.InterfaceMode.ToString(), "单接口/双接口", "ProgramModeCommEnable", MODULE_ID.MasterControl, 458752 + 5, 30, BIT_TYPE.Enable);
+            AddBitParaInDictionary(MASTER_ENABLE.InterfaceMode.ToString(), "单接口/双接口", "InterfaceMode", MODULE_ID.MasterControl, 458752 + 5, 30, BIT_TYPE.Enable);
 
             // User-level enables sit at offset 261, 256 above the master enables at offset 5.
             // ExternalAlarmSignal appears again at offset 642 bit 9 as an Alarm. The two entries
@@ -307,8 +307,8 @@ namespace LCM800
             AddBitParaInDictionary(MASTER_STATE6.Pin23.ToString(), "D10-硬件地址2", "D10", MODULE_ID.MasterControl, 458752 + 1409, 22, BIT_TYPE.State);
             AddBitParaInDictionary(MASTER_STATE6.Pin24.ToString(), "D11-硬件地址3", "D11", MODULE_ID.MasterControl, 458752 + 1409, 23, BIT_TYPE.State);
 
-            AddBitParaInDictionary(MASTER_STATE6.Pin25.ToString(), "D11-硬件地址3", "D11", MODULE_ID.MasterControl, 458752 + 1409, 24, BIT_TYPE.State);
-            AddBitParaInDictionary(MASTER_STATE6.Pin26.ToString(), "D11-硬件地址3", "D11", MODULE_ID.MasterControl, 458752 + 1409, 25, BIT_TYPE.State);
+            AddBitParaInDictionary(MASTER_STATE6.Pin25.ToString(), "D12", "D12", MODULE_ID.MasterControl, 458752 + 1409, 24, BIT_TYPE.State);
+            AddBitParaInDictionary(MASTER_STATE6.Pin26.ToString(), "D13", "D13", MODULE_ID.MasterControl, 458752 + 1409, 25, BIT_TYPE.State);
 
             // Sensor faults sit at offset 642, which is 512 above offset 130. The lines are not in
             // bit order: they run 0, 1, 2, 4, 8, 3, 7, 5, 6, 9. Each line's own bit argument

@@ -212,23 +212,28 @@ namespace LCM800
                 try
                 {
                     bTcpClientConnected = false;
+                    //关闭上一次的连接，接收线程随后读取新的连接
+                    if (tcpClient != null) tcpClient.Close();
                     tcpClient = new System.Net.Sockets.TcpClient();
                     tcpClient.Client.Connect(IPAddress.Parse(sLaserIP), iTcpCommPort);
                     bTcpClientConnected = true;
                 }
                 catch//连接失败有可能前一个连接未断完
                 {
-                    // A failed connect only pauses. The receive thread below still starts and
+                    // A failed connect only pauses. The receive thread below still runs and
                     // idles until tcpClient reports Connected.
                     System.Threading.Thread.Sleep(500);
                 }
 
 
-                // Each call starts a new background thread. IsBackground lets the process exit
-                // without stopping it.
-                tcpRecThread = new Thread(TcpRecWorkThread);
-                tcpRecThread.IsBackground = true;
-                tcpRecThread.Start();
+                // The receive thread always reads the current tcpClient, so it is started only
+                // once. IsBackground lets the process exit without stopping it.
+                if (tcpRecThread == null || !tcpRecThread.IsAlive)
+                {
+                    tcpRecThread = new Thread(TcpRecWorkThread);
+                    tcpRecThread.IsBackground = true;
+                    tcpRecThread.Start();
+                }
             }
             if (laserType == LASER_TYPE.CS801 || laserType == LASER_TYPE.CS901)
             {
@@ -237,6 +242,7 @@ namespace LCM800
                 {
                     // This constructor makes the laser the default remote host, so Receive only
                     // takes datagrams from that address and port.
+                    if (udpClient != null) udpClient.Close();
                     udpClient = new System.Net.Sockets.UdpClient(sLaserIP, iUdpCommPort);
                     System.Threading.Thread.Sleep(100);
                 }
@@ -245,9 +251,12 @@ namespace LCM800
                    
                 }
 
-                udpRecThread = new Thread(UdpRecWorkThread);
-                udpRecThread.IsBackground = true;
-                udpRecThread.Start();
+                if (udpRecThread == null || !udpRecThread.IsAlive)
+                {
+                    udpRecThread = new Thread(UdpRecWorkThread);
+                    udpRecThread.IsBackground = true;
+                    udpRecThread.Start();
+                }
             }
            
         }
@@ -304,9 +313,10 @@ namespace LCM800
                         Byte[] RecvBytes = new Byte[3000];
                         // TCP keeps no message boundaries. One Receive may hold part of a frame or
                         // several frames, and ReadData gets the raw chunk.
-                        int Length = tcpClient.Client.Receive(RecvBytes);
-                        // For TCP a zero return means the laser closed the connection. Nothing is
-                        // passed on in that case.
+                        System.Net.Sockets.TcpClient client = tcpClient;
+                        int Length = client.Client.Receive(RecvBytes);
+                        // For TCP a zero return means the laser closed the connection. The
+                        // connection is then closed and marked lost.
                         if (Length != 0)
                         {
                             Byte[] BufBytes = new Byte[Length];
@@ -314,6 +324,11 @@ namespace LCM800
                                 BufBytes[j] = RecvBytes[j];
 
                             ReadData(BufBytes);
+                        }
+                        else
+                        {
+                            bTcpClientConnected = false;
+                            client.Close();
                         }
 
                     }

@@ -320,7 +320,7 @@ namespace LCM800
                                        + recByte[24 + 64 * i].ToString().PadLeft(2, '0') + " "
                                        + recByte[25 + 64 * i].ToString().PadLeft(2, '0') + ":" + recByte[26 + 64 * i].ToString().PadLeft(2, '0')
                                        + ":" + recByte[27 + 64 * i].ToString().PadLeft(2, '0');
-                                    single.faulttype = recByte[28 + 64 * i] * 255 + recByte[29 + 64 * i];
+                                    single.faulttype = recByte[28 + 64 * i] * 256 + recByte[29 + 64 * i];
                                     byte[] cFaultInfo = new byte[56];
                                     for (int c = 0; c < 56; c++)
                                     {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using System.Drawing;
+using System.Globalization;
 using System.Text;
 
 namespace LCM800
@@ -181,7 +182,7 @@ namespace LCM800
                             value = BitConverter.ToInt32(readBytes, 0);
                             break;
                         case 0x04:
-                            value = (int)BitConverter.ToUInt32(readBytes, 0);
+                            value = BitConverter.ToUInt32(readBytes, 0);
                             break;
                         case 0x06:
                             value = BitConverter.ToSingle(readBytes, 0);
@@ -719,7 +720,7 @@ namespace LCM800
                         }
                     }
 
-                    bytes = BitConverter.GetBytes(ushortValue1);
+                    bytes = BitConverter.GetBytes((UInt32)ushortValue1);
                     break;
                 case 0x03:
                     Int16 shortValue1 = 0;
@@ -741,7 +742,7 @@ namespace LCM800
                         }
                     }
 
-                    bytes = BitConverter.GetBytes(shortValue1);
+                    bytes = BitConverter.GetBytes((Int32)shortValue1);
                     break;
                 case 0x04:
                     UInt32 uintvalue1 = 0;
@@ -791,7 +792,7 @@ namespace LCM800
                 case 0x06:
                     float floatValue1 = 0;
 
-                    if (!float.TryParse(tb.Text.Replace(',', '.'), out floatValue1))
+                    if (!float.TryParse(tb.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out floatValue1))
                     {
                         tb.ForeColor = Color.Red;
                         bSetParaCondition = false;
@@ -912,7 +913,7 @@ namespace LCM800
                         }
                     }
 
-                    bytes = BitConverter.GetBytes(ushortValue1);
+                    bytes = BitConverter.GetBytes((UInt32)ushortValue1);
                     break;
                 case 0x03:
                     Int16 shortValue1 = 0;
@@ -933,7 +934,7 @@ namespace LCM800
                         }
                     }
 
-                    bytes = BitConverter.GetBytes(shortValue1);
+                    bytes = BitConverter.GetBytes((Int32)shortValue1);
                     break;
                 case 0x04:
                     UInt32 uintvalue1 = 0;
@@ -1104,7 +1105,7 @@ namespace LCM800
                         }
                     }
 
-                    bytes = BitConverter.GetBytes(ushortValue1);
+                    bytes = BitConverter.GetBytes((UInt32)ushortValue1);
                     break;
                 case 0x03:
                     Int16 shortValue1 = 0;
@@ -1127,7 +1128,7 @@ namespace LCM800
                         }
                     }
 
-                    bytes = BitConverter.GetBytes(shortValue1);
+                    bytes = BitConverter.GetBytes((Int32)shortValue1);
                     break;
                 case 0x04:
                     UInt32 uintvalue1 = 0;

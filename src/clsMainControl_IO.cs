@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Management;
@@ -113,7 +114,7 @@ namespace LCM800
                             return;
                         }
                     }
-                    bytesValue = BitConverter.GetBytes(valueUInt16);
+                    bytesValue = BitConverter.GetBytes((UInt32)valueUInt16);
                     break;
                 case (byte)DATA_TYPE.Type_Int16:
                     Int16 valueInt16 = 0;
@@ -132,7 +133,7 @@ namespace LCM800
                             return;
                         }
                     }
-                    bytesValue = BitConverter.GetBytes(valueInt16);
+                    bytesValue = BitConverter.GetBytes((Int32)valueInt16);
                     break;
                 case (byte)DATA_TYPE.Type_Uint32:
                     uint valueUint32 = 0;
@@ -527,9 +528,11 @@ namespace LCM800
                             }
                             // Only the first 11 bytes are used. The '*' is dropped, spaces are
                             // trimmed and a decimal comma becomes a dot. The value is shown with
-                            // no decimals, so a reading of 1234.6 shows as "1235".
+                            // no decimals, so a reading of 1234.6 shows as "1235"; a value that
+                            // is no number shows as "-".
                             string strPowerValue = Encoding.Default.GetString(bytes);
-                            sPowerMeterValue = (Convert.ToDouble(strPowerValue.Substring(1).Trim().Replace(',', '.'))).ToString("f0");
+                            double dPowerValue;
+                            sPowerMeterValue = double.TryParse(strPowerValue.Substring(1).Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPowerValue) ? dPowerValue.ToString("f0") : "-";
                             // The buffer is cleared after each good read, so the next check sees
                             // only the next reply.
                             spMeter.recByteList.Clear();
@@ -562,8 +565,8 @@ namespace LCM800
                         sPowerMeterValue = "-";
                         List<string> useComList = AutoGetCOM();
                         // The scan does not stop at the first match. If several ports answer, the
-                        // last one becomes spMeter.
-                        for (int i = 0; i < useComList.Count(); i++)
+                        // last one becomes spMeter. A failed WMI query (null) scans nothing.
+                        for (int i = 0; useComList != null && i < useComList.Count(); i++)
                         {
                             // Each port is probed at 9600 baud, 8 data bits, no parity and one
                             // stop bit. It gets the same request and reply check as the read
@@ -581,6 +584,10 @@ namespace LCM800
                                     sp.Close();
                                     Thread.Sleep(100);
                                     //replace buffer serial class
+                                    if (spMeter != null && spMeter.isPortOpen)
+                                    {
+                                        spMeter.Close();
+                                    }
                                     spMeter = new MySerialPort(useComList[i], 9600, 8, System.IO.Ports.Parity.None, System.IO.Ports.StopBits.One, 50, false);
                                     bPowerMeterConnected = true;
                                 }

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace LCM800.Tests
@@ -39,6 +40,50 @@ namespace LCM800.Tests
                 Connect("127.0.0.1", LASER_TYPE.CS800);
             }
             Assert.True(LaserLink.WaitFor(() => clsMainControl.bCommState));
+        }
+
+        [Fact]
+        public void AReconnectClosesTheOldLinkAndALinkClosedByTheLaserIsSeen()
+        {
+            // a new InitComm closes the connection it replaces and keeps the one receive thread
+            System.Net.Sockets.TcpClient oldClient = clsMainControl.tcpClient;
+            Thread recThread = clsMainControl.tcpRecThread;
+            Connect("127.0.0.1", LASER_TYPE.CS800);
+            Assert.True(oldClient.Client == null || !oldClient.Client.Connected);
+            Assert.Same(recThread, clsMainControl.tcpRecThread);
+            Assert.True(LaserLink.WaitFor(() => clsMainControl.bTcpClientConnected));
+
+            link.laser.Stop();
+            try
+            {
+                Assert.True(LaserLink.WaitFor(() => !clsMainControl.bTcpClientConnected, 2000));
+            }
+            finally
+            {
+                link.laser.Start();
+                Connect("127.0.0.1", LASER_TYPE.CS800);
+            }
+            link.laser.ClearRequests();
+            Assert.True(LaserLink.WaitFor(() => link.laser.GetRequests().Any(r => r.Transport.StartsWith("TCP"))));
+        }
+
+        [Fact]
+        public void PowerMeterScanGoesOnWhenNoPortListCanBeRead()
+        {
+            // this machine has no WMI, so AutoGetCOM gives null
+            Assert.Null(clsMainControl.AutoGetCOM());
+            clsMainControl.bAutoReadPower = true;
+            try
+            {
+                clsMainControl.StartReadPowerMeterData();
+                Thread.Sleep(2500);
+                Assert.True(clsMainControl.threadPowerMeter.IsAlive);
+                Assert.Equal("-", clsMainControl.sPowerMeterValue);
+            }
+            finally
+            {
+                clsMainControl.bAutoReadPower = false;
+            }
         }
 
         [Fact]

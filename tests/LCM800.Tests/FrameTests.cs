@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using LCM800;
@@ -22,6 +23,24 @@ namespace LCM800.Tests
             ushort sCRC = clsMainControl.GetCRC(recByte, 4, recByte.Length - 7);
             Assert.Equal((byte)(sCRC >> 8), recByte[recByte.Length - 3]);
             Assert.Equal((byte)sCRC, recByte[recByte.Length - 2]);
+        }
+
+        [Fact]
+        public void FaultRecordsAreDecodedFromTheReply()
+        {
+            // fault count 1, start index 0, one record: time, type 0x0102, text
+            byte[] payload = new byte[12 + 64];
+            payload[3] = 1;
+            payload[11] = 1;
+            new byte[] { 24, 12, 13, 22, 8, 30, 0x01, 0x02 }.CopyTo(payload, 12);
+            Encoding.ASCII.GetBytes("ALARM").CopyTo(payload, 20);
+            clsMainControl.faultList = new List<FAULT_INFO>();
+            clsMainControl.ReadData(Encoding.ASCII.GetBytes(clsMainControl.GetSendComm(0x0102, 0xF1, payload, payload.Length)));
+
+            FAULT_INFO fault = clsMainControl.faultList.Single();
+            Assert.Equal("2024-12-13 22:08:30", fault.datetime);
+            Assert.Equal(0x0102, fault.faulttype);
+            Assert.StartsWith("ALARM", fault.faultinfo);
         }
 
         [Fact]

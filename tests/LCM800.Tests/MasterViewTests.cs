@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static LCM800.Tests.ModalAnswer;
@@ -56,6 +58,47 @@ namespace LCM800.Tests
                 Assert.Equal(new[] { clsMainControl.GetLang(LANG_NAME.Main_Msg_ReadSuccess) }, modal.listMessage);
             }
             Assert.Equal("123456789", Find<TextBox>(ctr, "tbLaserSN").Text);
+
+            // the supply voltage the poller reads for the master shows with three decimals
+            Assert.True(LaserLink.WaitFor(() => clsMainControl.GetParaValue(62, 0x60083) != "-"));
+            Assert.Equal(24f.ToString("f3"), clsMainControl.GetParaValue(62, 0x60083));
+        }
+
+        [Fact]
+        public void SixteenBitAndFloatTextIsQueuedAsTheValueTyped()
+        {
+            const int UINT16_PARA = 0x200F0, INT16_PARA = 0x300F0, VOLTAGE_CORRECT = 0x6000F;
+            if (!clsMainControl.DataBuffer.ContainsKey(clsMainControl.GetCompleteID(62, UINT16_PARA)))
+            {
+                clsMainControl.AddParaInDictionary("TestUint16", "测试16位无符号", "TestUint16", 62, UINT16_PARA, 0, 0, 0, 0, 0);
+                clsMainControl.AddParaInDictionary("TestInt16", "测试16位有符号", "TestInt16", 62, INT16_PARA, 0, 0, 0, 0, 0);
+            }
+            Func<byte[]> lastValue = () => clsMainControl.setParaList.Last().Skip(4).ToArray();
+            clsMainControl.setParaList.Clear();
+
+            // a 16-bit value goes in the low half of the four value bytes, high byte first
+            clsMainControl.SetTextBoxPara(new TextBox { Text = "300" }, 62, UINT16_PARA);
+            Assert.Equal(new byte[] { 0, 0, 0x01, 0x2C }, lastValue());
+            clsMainControl.SetLabelPara(new Label { Text = "300" }, 62, UINT16_PARA);
+            Assert.Equal(new byte[] { 0, 0, 0x01, 0x2C }, lastValue());
+            clsMainControl.SetParaValue("-2", 62, INT16_PARA);
+            Assert.Equal(new byte[] { 0xFF, 0xFF, 0xFF, 0xFE }, lastValue());
+            clsMainControl.SetParaValue(-2.0, 62, INT16_PARA);
+            Assert.Equal(new byte[] { 0xFF, 0xFF, 0xFF, 0xFE }, lastValue());
+
+            // a float typed with the decimal comma of the culture is the same number
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                clsMainControl.SetTextBoxPara(new TextBox { Text = "1,5" }, 62, VOLTAGE_CORRECT);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(Enumerable.Reverse(BitConverter.GetBytes(1.5f)), lastValue());
+            clsMainControl.setParaList.Clear();
         }
 
         [Fact]

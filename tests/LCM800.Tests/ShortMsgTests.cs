@@ -53,6 +53,22 @@ namespace LCM800.Tests
             }
         }
 
+        [Fact]
+        public void FractionsAreSentWithADecimalPointWhateverTheCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                clsMainControl.SendShortMsgPara = new SHORT_MSG_PARA { fCurrent = 10.5f, iRate = 1000, fPulseWidth = 2.5f };
+                Assert.Equal("SQCW 10.5,1000,2.5\r", Encoding.ASCII.GetString(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.SQCW)));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Theory]
         [InlineData(SHORT_MSG_TYPE.RUT, "RUT 1.5", "fSlowUpTime", 1.5)]
         [InlineData(SHORT_MSG_TYPE.RDT, "RDT 2.5", "fSlowDownTime", 2.5)]
